@@ -178,7 +178,7 @@ namespace BRIREREN
             // fails.
             FL_Valid_COM = true; FL_PortBusy = false;
             TrytoOpenSP();
-
+            SaveSettings();
         }
         public void TrytoOpenSP()
         {

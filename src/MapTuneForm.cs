@@ -1,0 +1,45 @@
+using System;
+using System.Windows.Forms;
+
+namespace BRIREREN
+{
+    /// <summary>
+    /// Edit of the selected MAP cells: modeI 0 sets them to returnV / 100, 1 adds returnV / 100,
+    /// 2 changes them by returnV percent. returnB is true only after OK.
+    /// </summary>
+    public partial class MapTuneForm : Form
+    {
+        public bool returnB;
+        public int modeI;
+        public int returnV;
+
+        public MapTuneForm()
+        {
+            InitializeComponent();
+        }
+
+        private void MapTuneForm_Load(object sender, EventArgs e)
+        {
+            returnB = false;
+        }
+
+        private void buttonOK_Click(object sender, EventArgs e)
+        {
+            if (radioButtonAdd.Checked)
+            {
+                modeI = 1;
+            }
+            else if (radioButtonPercent.Checked)
+            {
+                modeI = 2;
+            }
+            else
+            {
+                modeI = 0;
+            }
+            returnV = (int)numericUpDownValue.Value;
+            returnB = true;
+            DialogResult = DialogResult.OK;
+        }
+    }
+}

@@ -1,0 +1,156 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using BRIREREN;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace BRIREREN.Tests
+{
+    /// <summary>
+    /// One program start against a fresh controller stand-in on its own pseudo-terminal: the
+    /// port and language are saved as the program keeps them, then Form1 starts as Program.Main
+    /// starts it and runs with its own timer while the test pumps the message loop.
+    /// </summary>
+    public sealed class Rig : IDisposable
+    {
+        public static readonly string Root = FindRoot();
+        public readonly string Port = "/tmp/brireren-test-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+        public Form1 Form;
+        readonly Process controller;
+        readonly List<string> received = new List<string>();
+
+        public Rig(string language = "English", bool connect = true, string options = "")
+        {
+            controller = Process.Start(new ProcessStartInfo("bash", Path.Combine(Root, "stubs", "controller.sh") + " " + Port + " --verbose " + options)
+            {
+                UseShellExecute = false,
+                RedirectStandardError = true,
+                RedirectStandardOutput = true,
+            });
+            controller.ErrorDataReceived += (s, e) => { if (e.Data != null) lock (received) received.Add(e.Data); };
+            controller.BeginErrorReadLine();
+            controller.BeginOutputReadLine();
+            Until(() => File.Exists(Port), "the stand-in's port");
+            SaveSetting("Port", Port);
+            SaveSetting("Language", language);
+            typeof(Form1).Assembly.GetType("BRIREREN.Program").GetMethod("LoadTables").Invoke(null, new object[] { AppDomain.CurrentDomain.BaseDirectory });
+            Form = new Form1();
+            Form.Show();
+            if (connect)
+            {
+                Until(() => Get<bool>("FL_Connected") && Get<byte>("ReadTable_TimeOut") == 0 && Frames("got 32").Count > 0, "the connect chain");
+            }
+        }
+
+        public static void SaveSetting(string name, string value)
+        {
+            using (RegistryKey key = Registry.CurrentUser.CreateSubKey(@"Software\BRIREREN"))
+            {
+                key.SetValue(name, value);
+            }
+        }
+
+        public static string ReadSetting(string name)
+        {
+            using (RegistryKey key = Registry.CurrentUser.CreateSubKey(@"Software\BRIREREN"))
+            {
+                return (string)key.GetValue(name);
+            }
+        }
+
+        /// <summary>The frames the stand-in received whose log line starts with the prefix, e.g. "got 15".</summary>
+        public List<string> Frames(string prefix)
+        {
+            var found = new List<string>();
+            lock (received)
+            {
+                foreach (string line in received)
+                {
+                    int at = line.IndexOf(prefix, StringComparison.Ordinal);
+                    if (at >= 0) found.Add(line.Substring(at));
+                }
+            }
+            return found;
+        }
+
+        public void ClearFrames()
+        {
+            lock (received) received.Clear();
+        }
+
+        /// <summary>Runs the message loop until the condition holds; fails after the timeout.</summary>
+        public void Until(Func<bool> condition, string what, int ms = 20000)
+        {
+            var watch = Stopwatch.StartNew();
+            while (!condition())
+            {
+                if (watch.ElapsedMilliseconds > ms) throw new TimeoutException("waited for " + what);
+                Pump(20);
+            }
+        }
+
+        public void Pump(int ms)
+        {
+            var watch = Stopwatch.StartNew();
+            do
+            {
+                Application.DoEvents();
+                Thread.Sleep(5);
+            } while (watch.ElapsedMilliseconds < ms);
+        }
+
+        public T Get<T>(string name)
+        {
+            return (T)Member(name).GetValue(Form);
+        }
+
+        public void Set(string name, object value)
+        {
+            Member(name).SetValue(Form, value);
+        }
+
+        public object Call(string name, params object[] args)
+        {
+            return typeof(Form1).GetMethod(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).Invoke(Form, args);
+        }
+
+        /// <summary>A click on a CButton as the user makes it: the handler wired to ClickButtonArea.</summary>
+        public void Click(string button)
+        {
+            Call(button + "_ClickButtonArea", Get<Control>(button), new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0));
+        }
+
+        static FieldInfo Member(string name)
+        {
+            return typeof(Form1).GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
+        }
+
+        public void Dispose()
+        {
+            if (Form != null)
+            {
+                Form.Close();
+                Form.Dispose();
+                Application.DoEvents();
+            }
+            Process.Start("kill", "-TERM " + controller.Id).WaitForExit();
+            controller.WaitForExit(5000);
+        }
+
+        static string FindRoot()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(dir, "BRIREREN.csproj")))
+            {
+                dir = Path.GetDirectoryName(dir.TrimEnd('/'));
+            }
+            return dir;
+        }
+    }
+}

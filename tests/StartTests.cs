@@ -1,0 +1,23 @@
+using System.Windows.Forms;
+using Xunit;
+
+namespace BRIREREN.Tests
+{
+    public class StartTests
+    {
+        [Fact]
+        public void MainWindowOpensConnectsAndShowsLiveData()
+        {
+            using (var rig = new Rig())
+            {
+                var tabs = rig.Get<TabControl>("tabControl1");
+                Assert.Equal(10, tabs.TabPages.Count);
+                Assert.Equal("Setup", tabs.TabPages[0].Text);
+                rig.Until(() => rig.Get<Control>("LabelSV").Text == "5.7.4.1", "the software version");
+                string rpm = rig.Get<Control>("GlabelRPM").Text;
+                rig.Until(() => rig.Get<Control>("GlabelRPM").Text != rpm, "a new RPM value");
+                Assert.Equal("LPG", rig.Get<Control>("comboBoxFuelTypeN").Text);
+            }
+        }
+    }
+}

@@ -44,7 +44,9 @@ namespace BRIREREN.Tests
             Form.Show();
             if (connect)
             {
-                Until(() => Get<bool>("FL_Connected") && Get<byte>("ReadTable_TimeOut") == 0 && Frames("got 32").Count > 0, "the connect chain");
+                // The chain ends with the last MAP column; the replies still on their way are read too.
+                Until(() => Get<bool>("FL_Connected") && Frames("got 18 [0B]").Count > 0 && Get<byte>("ReadTable_TimeOut") == 0, "the connect chain");
+                Pump(500);
             }
         }
 
@@ -129,6 +131,13 @@ namespace BRIREREN.Tests
         static FieldInfo Member(string name)
         {
             return typeof(Form1).GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
+        }
+
+        /// <summary>Stops (SIGSTOP) or resumes (SIGCONT) the stand-in: a device that goes quiet and comes back.</summary>
+        public void Freeze(bool stop)
+        {
+            string signal = stop ? "STOP" : "CONT";
+            Process.Start("bash", "-c 'pkill -" + signal + " -P $(pgrep -P " + controller.Id + " socat)'").WaitForExit();
         }
 
         public void Dispose()

@@ -25,8 +25,26 @@ namespace BRIREREN.Tests
         readonly Process controller;
         readonly List<string> received = new List<string>();
 
-        public Rig(string language = "English", bool connect = true, string options = "")
+        /// <summary>The texts of the message boxes shown so far; each is answered with Answer.</summary>
+        public readonly List<string> Messages = new List<string>();
+        public DialogResult Answer = DialogResult.OK;
+        readonly System.Windows.Forms.Timer boxes = new System.Windows.Forms.Timer { Interval = 50 };
+
+        public Rig(string language = "English", bool connect = true, string options = "", string port = null)
         {
+            boxes.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f.GetType().Name == "MessageBoxForm" && f.Visible)
+                    {
+                        Messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f));
+                        f.DialogResult = Answer;
+                        return;
+                    }
+                }
+            };
+            boxes.Start();
             controller = Process.Start(new ProcessStartInfo("bash", Path.Combine(Root, "stubs", "controller.sh") + " " + Port + " --verbose " + options)
             {
                 UseShellExecute = false,
@@ -37,8 +55,8 @@ namespace BRIREREN.Tests
             controller.BeginErrorReadLine();
             controller.BeginOutputReadLine();
             Until(() => File.Exists(Port), "the stand-in's port");
-            SaveSetting("Port", Port);
-            SaveSetting("Language", language);
+            SaveSetting("Port", port ?? Port);
+            if (language != null) SaveSetting("Language", language);
             typeof(Form1).Assembly.GetType("BRIREREN.Program").GetMethod("LoadTables").Invoke(null, new object[] { AppDomain.CurrentDomain.BaseDirectory });
             Form = new Form1();
             Form.Show();
@@ -133,6 +151,28 @@ namespace BRIREREN.Tests
             return typeof(Form1).GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
         }
 
+        /// <summary>
+        /// Acts on the first open window of type T once it is shown, from inside the modal loop
+        /// that the next call opens (a dialog or a message box).
+        /// </summary>
+        public static void WhenShown<T>(Action<T> act) where T : Form
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f is T && f.Visible)
+                    {
+                        timer.Stop();
+                        act((T)f);
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+        }
+
         /// <summary>Stops (SIGSTOP) or resumes (SIGCONT) the stand-in: a device that goes quiet and comes back.</summary>
         public void Freeze(bool stop)
         {
@@ -142,6 +182,7 @@ namespace BRIREREN.Tests
 
         public void Dispose()
         {
+            boxes.Stop();
             if (Form != null)
             {
                 Form.Close();

@@ -14,7 +14,7 @@ namespace BRIREREN.Tests
         {
             using (var rig = new Rig())
             {
-                Rig.WhenShown<PortForm>(dialog =>
+                Rig.WhenShown("PortForm", dialog =>
                 {
                     ((ComboBox)dialog.Controls["comboBoxLanguage"]).SelectedItem = "Deutsch";
                     ((Button)dialog.Controls["buttonOK"]).PerformClick();

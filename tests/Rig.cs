@@ -30,11 +30,17 @@ namespace BRIREREN.Tests
         public DialogResult Answer = DialogResult.OK;
         readonly System.Windows.Forms.Timer boxes = new System.Windows.Forms.Timer { Interval = 50 };
 
+        static Rig()
+        {
+            // An exception in a handler fails the test instead of opening a modal error window.
+            Application.SetUnhandledExceptionMode(UnhandledExceptionMode.ThrowException);
+        }
+
         public Rig(string language = "English", bool connect = true, string options = "", string port = null)
         {
             boxes.Tick += (s, e) =>
             {
-                foreach (Form f in Application.OpenForms)
+                foreach (Form f in OpenForms())
                 {
                     if (f.GetType().Name == "MessageBoxForm" && f.Visible)
                     {
@@ -140,6 +146,12 @@ namespace BRIREREN.Tests
             return typeof(Form1).GetMethod(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).Invoke(Form, args);
         }
 
+        /// <summary>A click on a CButton of another window: the handler wired to its ClickButtonArea.</summary>
+        public void Call(Form window, string handler)
+        {
+            window.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(window, new object[] { window, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0) });
+        }
+
         /// <summary>A click on a CButton as the user makes it: the handler wired to ClickButtonArea.</summary>
         public void Click(string button)
         {
@@ -152,25 +164,51 @@ namespace BRIREREN.Tests
         }
 
         /// <summary>
-        /// Acts on the first open window of type T once it is shown, from inside the modal loop
-        /// that the next call opens (a dialog or a message box).
+        /// Acts on the first open window whose type has this name once it is shown, from inside
+        /// the modal loop that the next call opens.
         /// </summary>
-        public static void WhenShown<T>(Action<T> act) where T : Form
+        public static void WhenShown(string typeName, Action<Form> act)
         {
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form f in Application.OpenForms)
+                foreach (Form f in OpenForms())
                 {
-                    if (f is T && f.Visible)
+                    if (f.GetType().Name == typeName && f.Visible)
                     {
                         timer.Stop();
-                        act((T)f);
+                        act(f);
                         return;
                     }
                 }
             };
             timer.Start();
+        }
+
+        /// <summary>Types the path into the file dialog that the next call shows and presses its OK button.</summary>
+        public static void ChooseFile(FileDialog dialog, string path)
+        {
+            // Mono's file dialog can hang on closing while it makes thumbnails of pictures in the
+            // folder it shows, so it opens in the file's own folder unless the program sets one.
+            if (dialog.InitialDirectory == "") dialog.InitialDirectory = Path.GetDirectoryName(path);
+            WhenShown("DialogForm", f =>
+            {
+                ((ComboBox)Private(dialog, "fileNameComboBox")).Text = path;
+                ((Button)Private(dialog, "openSaveButton")).PerformClick();
+            });
+        }
+
+        /// <summary>A copy of the open windows: the list changes while a tick acts on it.</summary>
+        static Form[] OpenForms()
+        {
+            var forms = new List<Form>();
+            for (int i = 0; i < Application.OpenForms.Count; i++) forms.Add(Application.OpenForms[i]);
+            return forms.ToArray();
+        }
+
+        public static object Private(object target, string name, bool inBase = true)
+        {
+            return (inBase ? target.GetType().BaseType : target.GetType()).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
         }
 
         /// <summary>Stops (SIGSTOP) or resumes (SIGCONT) the stand-in: a device that goes quiet and comes back.</summary>

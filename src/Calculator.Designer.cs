@@ -182,10 +182,13 @@ namespace BRIREREN
             this.comboBoxReducerCalc.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxReducerCalc.FormattingEnabled = true;
             this.comboBoxReducerCalc.Items.AddRange(new object[] {
-            "N.I.G.S.",
+            "GAMA01",
             "TOMASSETO",
-            "A.G.I.",
-            "ZAVOLI Zeta S"});
+            "MOTOR",
+            "BRC",
+            "ROMANO",
+            "ZAVOLI",
+            "VIKARS"});
             this.comboBoxReducerCalc.Location = new System.Drawing.Point(20, 109);
             this.comboBoxReducerCalc.Name = "comboBoxReducerCalc";
             this.comboBoxReducerCalc.Size = new System.Drawing.Size(324, 32);

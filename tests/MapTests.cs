@@ -1,0 +1,78 @@
+using System.Windows.Forms;
+using Xunit;
+
+namespace BRIREREN.Tests
+{
+    public class MapTests
+    {
+        static void Edit(Rig rig, string mode, int value)
+        {
+            Rig.WhenShown("MapTuneForm", f =>
+            {
+                ((RadioButton)f.Controls[mode]).Checked = true;
+                ((NumericUpDown)f.Controls["numericUpDownValue"]).Value = value;
+                ((Button)f.Controls["buttonOK"]).PerformClick();
+            });
+            rig.Call("dataGridView1_KeyDown", rig.Get<DataGridView>("dataGridView1"), new KeyEventArgs(Keys.Return));
+        }
+
+        /// <summary>
+        /// Enter on selected cells edits them through the map-tune dialog, set, add or percent,
+        /// and the edited column goes to the controller.
+        /// </summary>
+        [Fact]
+        public void SelectedCellsAreSetRaisedAndScaledAndTheColumnIsSent()
+        {
+            using (var rig = new Rig())
+            {
+                var grid = rig.Get<DataGridView>("dataGridView1");
+                var map = rig.Get<byte[,]>("MAPTable");
+                grid.ClearSelection();
+                for (int row = 2; row <= 4; row++) grid[3, row].Selected = true;
+                rig.ClearFrames();
+
+                Edit(rig, "radioButtonSet", 150);
+                Assert.Equal(64, map[3, 3]);
+                Edit(rig, "radioButtonAdd", 10);
+                Assert.Equal(76, map[2, 3]);
+                Edit(rig, "radioButtonPercent", 10);
+                Assert.Equal(97, map[4, 3]);
+                Assert.Equal("1.76", grid[3, 4].Value);
+
+                string column = "got 19 [03";
+                for (int row = 0; row < 16; row++) column += " " + map[row, 3].ToString("X2");
+                rig.Until(() => rig.Frames("got 19").Count == 3, "the column sent after each edit");
+                Assert.Equal(column + "]", rig.Frames("got 19")[2]);
+            }
+        }
+
+        /// <summary>
+        /// The nozzle calculator opens with each of the seven reducers of the main window and
+        /// gives 2.0 mm for 100 HP over 4 cylinders at 1.2 bar.
+        /// </summary>
+        [Fact]
+        public void CalculatorOpensForEveryReducerAndComputesTheBore()
+        {
+            using (var rig = new Rig(connect: false))
+            {
+                Form1.CBC_SI = 1;
+                Form1.CBP_SI = 0;
+                for (int reducer = 6; reducer >= 0; reducer--)
+                {
+                    Form1.CBR_SI = reducer;
+                    string shown = null, bore = null;
+                    Rig.WhenShown("Calculator", f =>
+                    {
+                        shown = ((ComboBox)f.Controls.Find("comboBoxReducerCalc", true)[0]).Text;
+                        rig.Call(f, "buttonCalculateN_ClickButtonArea");
+                        bore = f.Controls.Find("labelCalc", true)[0].Text;
+                        f.Close();
+                    });
+                    rig.Click("ButtonNozzlesCalc");
+                    Assert.Equal(rig.Get<RadioButton>(new[] { "radioButtonGAMA01", "radioButtonTOMASSETO", "radioButtonMOTOR", "radioButtonBRC", "radioButtonROMANO", "radioButtonZAVOLI", "radioButtonVIKARS" }[reducer]).Text, shown);
+                    if (reducer == 0) Assert.Equal(Form1.Languages[1, 175] + "2 mm", bore);
+                }
+            }
+        }
+    }
+}

@@ -732,7 +732,7 @@ namespace BRIREREN
             if (!FL_DontSend_Rail) 
             {
             Cmd09[1] = 2;
-            Cmd09[2] = 12;
+            Cmd09[2] = 13;
             Cmd09[3] = (byte)CBRa_SI;
             TX_ISR(Cmd09);
             Cmd09[1] = 18; Cmd09[2] = 31;

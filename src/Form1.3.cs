@@ -65,13 +65,13 @@ namespace BRIREREN
                 return false;
             }
             byte nReducerType = byte.Parse(StrArr[11], System.Globalization.NumberStyles.Integer);
-            if (nReducerType > 4)
+            if (nReducerType > 6)
             {
                 Show_Error_File();
                 return false;
             }
             byte nRail = byte.Parse(StrArr[12], System.Globalization.NumberStyles.Integer);
-            if (nRail > 2)
+            if (nRail > 6)
             {
                 Show_Error_File();
                 return false;
@@ -186,7 +186,7 @@ namespace BRIREREN
                 return false;
             }
             byte YES_PPH_1_4 = byte.Parse(StrArr[62], System.Globalization.NumberStyles.Integer);
-            if (YES_PPH_1_4 > 10)
+            if (YES_PPH_1_4 > 20)
             {
                 Show_Error_File();
                 return false;
@@ -198,7 +198,7 @@ namespace BRIREREN
                 return false;
             }
             byte VPS_PPH_permission = byte.Parse(StrArr[64], System.Globalization.NumberStyles.Integer);
-            if (VPS_PPH_permission > 1)
+            if (VPS_PPH_permission > 2)
             {
                 Show_Error_File();
                 return false;
@@ -245,8 +245,6 @@ namespace BRIREREN
             }
             this.FL_DonotSend_RPM2 = false;
             this.FL_DontSend_Cyl = true;
-            // Values that pass the range check but have no case here (reducer 5 and 6 are rejected
-            // above; rail above 2) leave the previous selection unchanged.
             switch (nCyl)
             {
                 case 0:
@@ -520,8 +518,6 @@ namespace BRIREREN
             trackBarMilSecPPHN.Value = YES_PPH_4_4;
             Timer_MilSecPPH = 0;
 
-            // VPS_PPH_permission is limited to 0..1 above, so the case for 2 is never reached from
-            // a file.
             switch (VPS_PPH_permission)
             {
                 case 0:

@@ -4,13 +4,14 @@ namespace BRIREREN
 {
     /// <summary>
     /// Converts between a coefficient byte, 0..191, and the coefficient it stands for, 1.00..2.50.
-    /// The step is linear: one raw unit is 1.5 / 191.
+    /// The step is linear: one raw unit is 1.5 / 191. The coefficient is rounded to three
+    /// decimals, fine enough that OnetoHex gives every byte back, as the numeric boxes rely on.
     /// </summary>
     public static class function1
     {
         public static float HextoOne(byte b)
         {
-            return (float)Math.Round(1 + b * 1.5 / 191, 2);
+            return (float)Math.Round(1 + b * 1.5 / 191, 3);
         }
 
         /// <summary>

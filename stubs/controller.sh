@@ -7,7 +7,7 @@
 #   stubs/controller.sh --build      (only builds, for the tests and CI)
 #
 # PORT defaults to /tmp/brireren-controller (a symlink that socat makes to the pty). Options
-# after it go to Controller.exe (--seed N, --type N, --obd-protocol N, --verbose).
+# after it go to Controller.exe (--seed N, --type N, --obd-protocol N, --warm, --verbose).
 # Builds what is missing first: stubs/build/libmodemlines.so (gcc), the LD_PRELOAD library that
 # lets Mono's SerialPort set DTR/RTS on a pty, and Controller.exe (dotnet build).
 # Needs: socat, mono, gcc, dotnet. Stop it with Ctrl-C (or by ending this script's process).

@@ -9,7 +9,7 @@
 // Controller.cs for the commands and Simulation.cs for the live values.
 //
 // Usage:
-//     mono Controller.exe [--seed N] [--type N] [--obd-protocol N] [--verbose]
+//     mono Controller.exe [--seed N] [--type N] [--obd-protocol N] [--warm] [--verbose]
 //     mono Controller.exe --make-image <plain.bin> <out-file> [deviceType] [--seed N]
 
 using System;
@@ -33,6 +33,8 @@ namespace ControllerStandIn
         /// <summary>OBD protocol of the simulated car: 1 ISO9141, 2 ISO14230, 3 CAN; 0 = no car.</summary>
         public byte ObdProtocol = 3;
         public bool Verbose;
+        /// <summary>Starts with the engine at working temperature, idling steadily, instead of cold.</summary>
+        public bool Warm;
     }
 
     static class Program
@@ -51,6 +53,7 @@ namespace ControllerStandIn
                         case "--type": opt.DeviceType = ParseByte(args[++i]); break;
                         case "--obd-protocol": opt.ObdProtocol = ParseByte(args[++i]); break;
                         case "--verbose": case "-v": opt.Verbose = true; break;
+                        case "--warm": opt.Warm = true; break;
                         case "--help": case "-h": Usage(); return 0;
                         case "": break;
                         default: rest.Add(args[i]); break;
@@ -79,10 +82,11 @@ namespace ControllerStandIn
         {
             Console.Error.WriteLine(
                 "Controller stand-in: plays the LPG/CNG injection controller on stdin/stdout.\n" +
-                "  mono Controller.exe [--seed N] [--type N] [--obd-protocol N] [--verbose]\n" +
+                "  mono Controller.exe [--seed N] [--type N] [--obd-protocol N] [--warm] [--verbose]\n" +
                 "      --seed N          bootloader seed sent in 0xF3 (default " + Options.DefaultSeed + ")\n" +
                 "      --type N          device type sent in 0xF3 (default " + Options.DefaultDeviceType + ")\n" +
                 "      --obd-protocol N  simulated car: 1 ISO9141, 2 ISO14230, 3 CAN, 0 no car (default 3)\n" +
+                "      --warm            start with the engine warm and idling steadily (no revs)\n" +
                 "      --verbose         log the frames received to stderr\n" +
                 "  Normally started by stubs/controller.sh, which puts it on a pseudo-terminal.\n" +
                 "\n" +

@@ -78,6 +78,12 @@ namespace ControllerStandIn
         void InitSimulation()
         {
             coolant = evaporator = rail = ecuTemp = Ambient;
+            if (opt.Warm)
+            {
+                coolant = 88;
+                evaporator = 80;
+                rail = 40;
+            }
             rpm = 1050;
             mapKpa = 32;
             nextRev = 15;
@@ -164,8 +170,9 @@ namespace ControllerStandIn
             dt = Math.Min(dt, 1.0);
             time += dt;
 
-            // Occasional revs on top of an idle that drifts slowly (higher while cold).
-            if (revT < 0 && time >= nextRev)
+            // Occasional revs on top of an idle that drifts slowly (higher while cold); a warm start
+            // idles steadily, as for auto-tuning.
+            if (revT < 0 && time >= nextRev && !opt.Warm)
             {
                 revT = 0;
                 revPeak = 2200 + rnd.NextDouble() * 1400;

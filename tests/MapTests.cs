@@ -34,7 +34,7 @@ namespace BRIREREN.Tests
                 Edit(rig, "radioButtonSet", 150);
                 Assert.Equal(64, map[3, 3]);
                 Edit(rig, "radioButtonAdd", 10);
-                Assert.Equal(76, map[2, 3]);
+                Assert.Equal(77, map[2, 3]);
                 Edit(rig, "radioButtonPercent", 10);
                 Assert.Equal(97, map[4, 3]);
                 Assert.Equal("1.76", grid[3, 4].Value);

@@ -54,5 +54,60 @@ namespace BRIREREN.Tests
                 Assert.Equal("RAIL 3", rig.Get<Control>("comboBoxRailN").Text);
             }
         }
+
+        /// <summary>
+        /// A client file needs the car's data first; saved, it loads back its customer fields
+        /// and its setup goes to the controller, which confirms it.
+        /// </summary>
+        [Fact]
+        public void ClientFileIsCheckedSavedLoadedAndSentToTheController()
+        {
+            using (var rig = new Rig())
+            {
+                rig.Click("buttonSaveCDN");
+                Assert.Equal(new[] { Form1.Languages[1, 77] }, rig.Messages);
+
+                rig.Get<TextBox>("textBoxAutomobile").Text = "Opel";
+                rig.Get<TextBox>("textBoxModel").Text = "Astra";
+                rig.Get<TextBox>("textBoxEngineType").Text = "1.4";
+                rig.Get<ComboBox>("comboBoxNozzles").Text = "1.8";
+                rig.Get<TextBox>("textBoxCustomerName").Text = "Ivan Petrov";
+                rig.Get<TextBox>("textBoxCarNumber").Text = "CA1234AB";
+                string file = Path.Combine(Folder(), "astra.cnt");
+                Rig.ChooseFile(rig.Get<SaveFileDialog>("saveFileDialogAD"), file);
+                rig.Click("buttonSaveCDN");
+                Assert.Equal("ClientData", File.ReadAllLines(file)[69]);
+
+                rig.Get<TextBox>("textBoxCustomerName").Text = "";
+                Rig.ChooseFile(rig.Get<OpenFileDialog>("openFileDialogAD"), file);
+                rig.Click("buttonLoadCDN");
+                Assert.Equal("Ivan Petrov", rig.Get<TextBox>("textBoxCustomerName").Text);
+
+                rig.ClearFrames();
+                rig.Click("buttonLoadECUN");
+                rig.Until(() => rig.Messages.Count == 2, "the controller's confirmation");
+                Assert.Equal(Form1.Languages[1, 82], rig.Messages[1]);
+                Assert.Equal(12, rig.Frames("got 1A").Count);
+                Assert.NotEmpty(rig.Frames("got 09 [07"));
+            }
+        }
+
+        /// <summary>The factory settings, once confirmed, are written and then read back.</summary>
+        [Fact]
+        public void DefaultsAreWrittenAndReadBack()
+        {
+            using (var rig = new Rig())
+            {
+                rig.Get<gTrackBar.gTrackBar>("trackBarPWMN").Value = 30;
+                rig.Until(() => rig.Frames("got 29 [1E]").Count == 1, "a setting of its own");
+                rig.Answer = DialogResult.Yes;
+                rig.Click("ButtonDefault");
+                rig.Until(() => rig.Frames("got 2F [00]").Count == 1, "the defaults' last frame");
+                rig.Until(() => rig.Frames("got 29 [00]").Count == 2, "the second read");
+                rig.Until(() => rig.Get<gTrackBar.gTrackBar>("trackBarPWMN").Value == 25, "the default read back");
+                Assert.All(rig.Get<byte[]>("akoefWork"), b => Assert.Equal(51, b));
+                Assert.Equal(5, rig.Get<gTrackBar.gTrackBar>("trackBarDcoldN").Value);
+            }
+        }
     }
 }

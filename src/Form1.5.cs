@@ -182,6 +182,7 @@ namespace BRIREREN
                             // After the checksum byte, rrr goes to 5 and the next non-marker byte
                             // hits default and sets 0. No further bytes are parsed until a lone
                             // 0x55 starts a new frame.
+                            rrr++;
                             if (DataRdy)
                             {
                                 switch (Rx_Cmd)

@@ -30,5 +30,36 @@ namespace BRIREREN.Tests
                 rig.Until(() => description.Text == Form1.Languages[1, 138], "no codes stored");
             }
         }
+
+        /// <summary>
+        /// The OBD self-test passes; a parameter switched on shows its live value and is kept for
+        /// the next start, switched off it shows N/A.
+        /// </summary>
+        [Fact]
+        public void SelfTestPassesAndParametersShowLiveValues()
+        {
+            Rig.SaveSetting("OBD", "0");
+            using (var rig = new Rig())
+            {
+                var label = rig.Get<Label>("labelOBD");
+                rig.Until(() => label.Text == Form1.Languages[1, 137], "the car connected");
+                rig.Call("buttonOBD_Test_Click", null, null);
+                rig.Until(() => label.Text == "Test_OBD is OK", "the self-test");
+
+                var button = rig.Get<CButtonLib.CButton[]>("buttonArrOBD")[2];
+                var value = rig.Get<Label[]>("labelArrOBDVal")[2];
+                rig.Call("buttonArrOBD_ClickButtonArea", button, System.EventArgs.Empty);
+                Assert.Equal(Form1.Languages[1, 166], button.Text);
+                rig.Until(() => value.Text.EndsWith(" °C"), "the coolant temperature");
+                rig.Form.Close();
+                Assert.Equal("4", Rig.ReadSetting("OBD"));
+                rig.Form = new Form1();
+                button = rig.Get<CButtonLib.CButton[]>("buttonArrOBD")[2];
+                value = rig.Get<Label[]>("labelArrOBDVal")[2];
+                rig.Until(() => value.Text.EndsWith(" °C"), "the coolant temperature after a new start");
+                rig.Call("buttonArrOBD_ClickButtonArea", button, System.EventArgs.Empty);
+                Assert.Equal("N/A", value.Text);
+            }
+        }
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.IO.Ports;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -22,6 +23,7 @@ namespace BRIREREN.Tests
         public static readonly string Root = FindRoot();
         public readonly string Port = "/tmp/brireren-test-" + Guid.NewGuid().ToString("N").Substring(0, 8);
         public Form1 Form;
+        public SerialPort Peer;
         readonly Process controller;
         readonly List<string> received = new List<string>();
 
@@ -51,7 +53,11 @@ namespace BRIREREN.Tests
                 }
             };
             boxes.Start();
-            controller = Process.Start(new ProcessStartInfo("bash", Path.Combine(Root, "stubs", "controller.sh") + " " + Port + " --verbose " + options)
+            // Without the device, a bare pty pair: the test plays the other end through Peer.
+            string command = options == null
+                ? "-c 'exec socat pty,raw,echo=0,link=" + Port + " pty,raw,echo=0,link=" + Port + ".peer'"
+                : Path.Combine(Root, "stubs", "controller.sh") + " " + Port + " --verbose " + options;
+            controller = Process.Start(new ProcessStartInfo("bash", command)
             {
                 UseShellExecute = false,
                 RedirectStandardError = true,
@@ -60,7 +66,12 @@ namespace BRIREREN.Tests
             controller.ErrorDataReceived += (s, e) => { if (e.Data != null) lock (received) received.Add(e.Data); };
             controller.BeginErrorReadLine();
             controller.BeginOutputReadLine();
-            Until(() => File.Exists(Port), "the stand-in's port");
+            Until(() => File.Exists(Port) && (options != null || File.Exists(Port + ".peer")), "the stand-in's port");
+            if (options == null)
+            {
+                Peer = new SerialPort(Port + ".peer", 19200) { ReadTimeout = 2000 };
+                Peer.Open();
+            }
             SaveSetting("Port", port ?? Port);
             if (language != null) SaveSetting("Language", language);
             typeof(Form1).Assembly.GetType("BRIREREN.Program").GetMethod("LoadTables").Invoke(null, new object[] { AppDomain.CurrentDomain.BaseDirectory });
@@ -227,6 +238,7 @@ namespace BRIREREN.Tests
                 Form.Dispose();
                 Application.DoEvents();
             }
+            if (Peer != null) Peer.Close();
             Process.Start("kill", "-TERM " + controller.Id).WaitForExit();
             controller.WaitForExit(5000);
         }

@@ -32,10 +32,10 @@ namespace BRIREREN.Tests
 
         /// <summary>
         /// Opening an image and pressing send writes it block by block, reads it back and
-        /// reports it verified; an image for another device is refused.
+        /// reports it verified; an image for another device, and a damaged one, are refused.
         /// </summary>
         [Fact]
-        public void ImageIsWrittenAndVerifiedAndAnotherDevicesImageIsRefused()
+        public void ImageIsWrittenAndVerifiedAndWrongOrDamagedImagesAreRefused()
         {
             using (var rig = new Rig())
             {
@@ -52,6 +52,14 @@ namespace BRIREREN.Tests
                 Update(rig, Image(7));
                 rig.Until(() => label.Text == Form1.Languages[1, 129], "the wrong device message");
                 Assert.False(Form1.FL_StartBoot);
+
+                string damaged = Image(5);
+                byte[] data = File.ReadAllBytes(damaged);
+                data[10] ^= 0x01;
+                File.WriteAllBytes(damaged, data);
+                rig.Until(() => rig.Frames("got 0A [11 1F]").Count == 3 && rig.Get<bool>("FL_Connected"), "the link back again");
+                Update(rig, damaged);
+                rig.Until(() => label.Text == Form1.Languages[1, 130], "the damaged file message");
             }
         }
 

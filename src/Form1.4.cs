@@ -25,8 +25,8 @@ namespace BRIREREN
             {
                 // Maps the current petrol injection time to one of 16 table cells. Each cell
                 // covers 16 units, and the index is clamped to 0..15. Example: 100 / 16 - 1 = 5.
-                // Values below 32 give cell 0 or 1, and 16..31 give 0.
-                Benzin_CK = (byte)(InjBenzin / 16 - 1);
+                // Values below 32 give cell 0, as in RX_ISR.
+                Benzin_CK = (byte)Math.Max(InjBenzin / 16 - 1, 0);
                 if (Benzin_CK > 15)
                 {
                     Benzin_CK = 15;

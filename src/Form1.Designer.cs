@@ -1886,7 +1886,7 @@ namespace BRIREREN
             this.GlabelTempPr.Name = "GlabelTempPr";
             this.GlabelTempPr.Size = new System.Drawing.Size(70, 30);
             this.GlabelTempPr.TabIndex = 1;
-            this.GlabelTempPr.Text = "-";
+            this.GlabelTempPr.Text = "40°C";
             // 
             // groupBoxPressSwitch
             // 
@@ -1916,7 +1916,7 @@ namespace BRIREREN
             this.GlabelPressPr.Name = "GlabelPressPr";
             this.GlabelPressPr.Size = new System.Drawing.Size(70, 30);
             this.GlabelPressPr.TabIndex = 1;
-            this.GlabelPressPr.Text = "-";
+            this.GlabelPressPr.Text = "0.47 bar";
             // 
             // groupBoxDcold
             // 
@@ -1946,7 +1946,7 @@ namespace BRIREREN
             this.GlabelDcold.Name = "GlabelDcold";
             this.GlabelDcold.Size = new System.Drawing.Size(70, 30);
             this.GlabelDcold.TabIndex = 1;
-            this.GlabelDcold.Text = "-";
+            this.GlabelDcold.Text = "5 sec";
             // 
             // groupBoxDwarm
             // 
@@ -1976,7 +1976,7 @@ namespace BRIREREN
             this.GlabelDwarm.Name = "GlabelDwarm";
             this.GlabelDwarm.Size = new System.Drawing.Size(70, 30);
             this.GlabelDwarm.TabIndex = 1;
-            this.GlabelDwarm.Text = "-";
+            this.GlabelDwarm.Text = "2 sec";
             // 
             // groupBoxRPMGtoP
             // 
@@ -2100,7 +2100,7 @@ namespace BRIREREN
             this.GlabelTimeCyl.Name = "GlabelTimeCyl";
             this.GlabelTimeCyl.Size = new System.Drawing.Size(70, 30);
             this.GlabelTimeCyl.TabIndex = 1;
-            this.GlabelTimeCyl.Text = "-";
+            this.GlabelTimeCyl.Text = "3 sec";
             // 
             // groupBoxMinGASTime
             // 
@@ -2893,7 +2893,7 @@ namespace BRIREREN
             this.GlabelStartPulse.Name = "GlabelStartPulse";
             this.GlabelStartPulse.Size = new System.Drawing.Size(70, 30);
             this.GlabelStartPulse.TabIndex = 1;
-            this.GlabelStartPulse.Text = "-";
+            this.GlabelStartPulse.Text = "3.78 ms";
             // 
             // groupBoxPWM
             // 
@@ -2924,7 +2924,7 @@ namespace BRIREREN
             this.GlabelPWM.Name = "GlabelPWM";
             this.GlabelPWM.Size = new System.Drawing.Size(70, 30);
             this.GlabelPWM.TabIndex = 1;
-            this.GlabelPWM.Text = "-";
+            this.GlabelPWM.Text = "40 %";
             // 
             // groupBoxOverlap
             // 
@@ -2954,7 +2954,7 @@ namespace BRIREREN
             this.labelOverlap.Name = "labelOverlap";
             this.labelOverlap.Size = new System.Drawing.Size(74, 20);
             this.labelOverlap.TabIndex = 1;
-            this.labelOverlap.Text = "-";
+            this.labelOverlap.Text = "0.00 Sec";
             // 
             // groupBoxHtoS
             // 

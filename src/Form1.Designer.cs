@@ -3670,7 +3670,7 @@ namespace BRIREREN
             {
                 this.labelArrOBDVal[q] = new System.Windows.Forms.Label();
                 this.labelArrOBDVal[q].AutoSize = false;
-                this.labelArrOBDVal[q].Height = 30;
+                this.labelArrOBDVal[q].Height = 32;
                 this.labelArrOBDVal[q].Font = new System.Drawing.Font("Microsoft Sans Serif", 20F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
                 this.labelArrOBDVal[q].Location = new System.Drawing.Point(470, 10 + q * 40);
                 this.labelArrOBDVal[q].Enabled = false;

@@ -33,8 +33,8 @@ namespace BRIREREN
 
             Byte[] trackWS = { 60, 80, 120, 180, 220 };
 
-            // Only a stored index above zero reads the table. Zero or below falls back to 100 HP.
-            if (Form1.CBP_SI > 0)
+            // A stored index reads the table; index 0 is its first entry, 60 HP. Below zero falls back to 100 HP.
+            if (Form1.CBP_SI >= 0)
             { trackBarPowerCalcN.Value = trackWS[Form1.CBP_SI]; }
             else
             { trackBarPowerCalcN.Value = 100; }

@@ -415,10 +415,11 @@ namespace BRIREREN {
 		private void dataGridView1_KeyDown(object sender, KeyEventArgs e) {
 			if (e.KeyCode == System.Windows.Forms.Keys.Return) {
 				// This assumes at least one cell is selected; with none, i is 0 and indexing i - 1
-				// fails. The first and last selected cells are taken as the column bounds.
+				// fails. The first and last selected cells are opposite corners of the selection, in
+				// either order, and their columns are taken as the column bounds.
 				int i = dataGridView1.GetCellCount(DataGridViewElementStates.Selected);
-				MinSelColumn = (byte) dataGridView1.SelectedCells[i - 1].ColumnIndex;
-				MaxSelColumn = (byte) dataGridView1.SelectedCells[0].ColumnIndex;
+				MinSelColumn = (byte) Math.Min(dataGridView1.SelectedCells[i - 1].ColumnIndex, dataGridView1.SelectedCells[0].ColumnIndex);
+				MaxSelColumn = (byte) Math.Max(dataGridView1.SelectedCells[i - 1].ColumnIndex, dataGridView1.SelectedCells[0].ColumnIndex);
 				mt.ShowDialog();
 				if (mt.returnB) {
 					switch (mt.modeI) {
@@ -460,7 +461,8 @@ namespace BRIREREN {
 							break;
 					}
 					FillMyGrid();
-					// Only the column at MinSelColumn is sent to the controller.
+					// The column at MinSelColumn is sent first; each acknowledgement (0x8E) sends the
+					// next one, up to MaxSelColumn.
 					Cmd19[2] = (byte) MinSelColumn;
 					for (int x = 0; x <= 15; x++) {
 						Cmd19[x + 3] = this.MAPTable[x, MinSelColumn];

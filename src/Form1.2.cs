@@ -136,8 +136,10 @@ namespace BRIREREN
             LabelKoef15.Text = Convert.ToString(Math.Round(numericUpDownArr[15].Value, 2));
 
             // A fresh background image is assigned before drawing, so the previous curve is not
-            // left on the picture.
+            // left on the picture; the previous image is released.
+            Image oldGraph = pictureBoxGraph.Image;
             pictureBoxGraph.Image = Properties.Resources.Graph1;
+            oldGraph.Dispose();
             Graphics g = Graphics.FromImage(pictureBoxGraph.Image);
             g.DrawLines(pen3, aptkoef);
             g.Dispose();

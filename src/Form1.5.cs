@@ -357,7 +357,9 @@ namespace BRIREREN
                                             LXn = 0;
                                             LXo = 0;
 
+                                            Image oldLambda = pictureBoxLambda.Image;
                                             pictureBoxLambda.Image = global::BRIREREN.Properties.Resources.Lambda;
+                                            oldLambda.Dispose();
                                         }
                                         LYn = RecVal;
                                         // A y of 0 would draw on the bottom pixel row, which is
@@ -375,6 +377,7 @@ namespace BRIREREN
                                         Graphics g = Graphics.FromImage(pictureBoxLambda.Image);
                                         g.DrawLine(pen4, (int)LXo, pictureBoxLambda.Height - (int)LYo,
                                             (int)LXn, pictureBoxLambda.Height - (int)LYn);
+                                        g.Dispose();
 
 
 
@@ -418,7 +421,7 @@ namespace BRIREREN
                                         MBrcn.Size = MBszn; MBrcn.X = MBXn; MBrcn.Y = MBYn;
                                         pictureBoxGraph.Invalidate(MBrcn);
 
-                                        if (PetrolTime == 0)
+                                        if (InjBenzin == 0)
                                         {
                                             MBXn = 44;
                                         }
@@ -1013,10 +1016,9 @@ namespace BRIREREN
                                             for (i = 0; i < 8; i++)
                                             {
                                                 labelArrPT[i].Visible = true;
-                                                // This gate checks for length 22 but reads up to
-                                                // index 28, so bytes past the received payload come
-                                                // from whatever RecBufData held before.
-                                                if (RecBufData[21 + i] == 255)
+                                                // A channel past the received payload counts as
+                                                // unused, like a 255.
+                                                if (21 + i >= MSGLenght2 || RecBufData[21 + i] == 255)
                                                 {
                                                     labelArrPT[i].Text = "N/A";
                                                     labelArrPT[i].Enabled = false;

@@ -4165,15 +4165,15 @@ namespace BRIREREN
                 saveFileDialogAD.DefaultExt = "cng";
             }
 
-            CurDir = Path.Combine(CurDir, textBoxAutomobile.Text);
-            if (!Directory.Exists(CurDir))
-                Directory.CreateDirectory(CurDir);
-
-            saveFileDialogAD.InitialDirectory = Path.GetFullPath(CurDir);
-            saveFileDialogAD.FileName = textBoxModel.Text + "_" + textBoxEngineType.Text;
-
             try
             {
+                CurDir = Path.Combine(CurDir, textBoxAutomobile.Text);
+                if (!Directory.Exists(CurDir))
+                    Directory.CreateDirectory(CurDir);
+
+                saveFileDialogAD.InitialDirectory = Path.GetFullPath(CurDir);
+                saveFileDialogAD.FileName = textBoxModel.Text + "_" + textBoxEngineType.Text;
+
                 if (saveFileDialogAD.ShowDialog() == DialogResult.OK)
                 {
                     StreamWriter sw = new StreamWriter(saveFileDialogAD.FileName, false);

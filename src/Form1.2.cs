@@ -173,6 +173,13 @@ namespace BRIREREN
             {
                 if ((Mask_OBD_config & (0x01 << i1)) == 0)
                 {
+                    // A parameter that was on is shown off again, as a click on its button does.
+                    if ((OBD_AV_SET_Mask & (0x01 << i1)) != 0)
+                    {
+                        buttonArrOBD[i1].ColorFillBlend = new cBlendItems(RedColor, new float[] { 0.0f, 0.5f, 1.0f });
+                        buttonArrOBD[i1].Text = Languages[SelLang, 167];
+                        labelArrOBDVal[i1].Text = "N/A";
+                    }
                     // Both the current mask and the _Old copy are updated, so they agree after
                     // configuration.
                     OBD_AV_SET_Mask &= (ushort) (~(0x01 << i1));

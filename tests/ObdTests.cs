@@ -33,7 +33,8 @@ namespace BRIREREN.Tests
 
         /// <summary>
         /// The OBD self-test passes; a parameter switched on shows its live value and is kept for
-        /// the next start, switched off it shows N/A.
+        /// the next start, switched off it shows N/A; one the car lacks, switched on, is shown off
+        /// after the next connect.
         /// </summary>
         [Fact]
         public void SelfTestPassesAndParametersShowLiveValues()
@@ -59,6 +60,12 @@ namespace BRIREREN.Tests
                 rig.Until(() => value.Text.EndsWith(" °C"), "the coolant temperature after a new start");
                 rig.Call("buttonArrOBD_ClickButtonArea", button, System.EventArgs.Empty);
                 Assert.Equal("N/A", value.Text);
+
+                var wideband = rig.Get<CButtonLib.CButton[]>("buttonArrOBD")[9];
+                rig.Call("buttonArrOBD_ClickButtonArea", wideband, System.EventArgs.Empty);
+                rig.Click("ButtonOBD_CONNECT");
+                rig.Until(() => rig.Get<Label>("labelOBD").Text == Form1.Languages[1, 137], "the car connected again");
+                Assert.Equal(System.Drawing.Color.Red, wideband.ColorFillBlend.iColor[1]);
             }
         }
     }

@@ -147,10 +147,10 @@ namespace BRIREREN
                             }
                             if (BenzinT_Old != 0)
                             {
-                                // Ratio of the petrol-only time remembered from the previous call
-                                // to the current time on gas, scaled by the cell's present factor.
-                                // Example: 8.0 ms on petrol and 6.4 ms on gas with a factor of 1.2
-                                // give 8.0 / 6.4 * 1.2 = 1.5.
+                                // Ratio of the current time on gas to the petrol-only time
+                                // remembered from the previous call, scaled by the cell's present
+                                // factor. Example: 8.0 ms on petrol and 9.6 ms on gas with a factor
+                                // of 1.2 give 9.6 / 8.0 * 1.2 = 1.44.
                                 decimal koef = (decimal)InjBenzin / BenzinT_Old;
                                 koef *= (decimal)HextoOne(akoefWork[Benzin_CK]);
                                 // An out-of-range ratio is not accepted at once. The first two
@@ -262,8 +262,8 @@ namespace BRIREREN
                             }
                             else
                             {
-                                // Gas-side time above the petrol time lowers the raw factor, and
-                                // below it raises the factor. Each change is limited to the range
+                                // Gas-side time below the petrol time lowers the raw factor, and
+                                // above it raises the factor. Each change is limited to the range
                                 // 0..191 and fails at either end instead of wrapping the byte.
                                 if (BenzinT_Old > InjBenzin)
                                 {

@@ -5,7 +5,7 @@ namespace BRIREREN.Tests
 {
     public class TuningTests
     {
-        /// <summary>Auto-tuning refuses a cold engine at its first step.</summary>
+        /// <summary>Auto-tuning refuses a cold engine at its first step; a short petrol time is in the first cell.</summary>
         [Fact]
         public void ColdEngineFailsAtTheFirstStep()
         {
@@ -14,6 +14,11 @@ namespace BRIREREN.Tests
                 rig.Click("buttonSAutoTuningN");
                 rig.Until(() => rig.Get<byte>("Alg_Step") == 0, "the tuning stopped");
                 Assert.Equal(Form1.Languages[1, 49], rig.Get<Label>("labelKoef2").Text);
+
+                // A petrol time under one cell's width tunes the first cell, not the last.
+                rig.Set("InjBenzin", (short)10);
+                rig.Call("Auto_Alg");
+                Assert.Equal(0, rig.Get<byte>("Benzin_CK"));
             }
         }
 

@@ -18,7 +18,7 @@ namespace BRIREREN.Tests
 
         /// <summary>
         /// Enter on selected cells edits them through the map-tune dialog, set, add or percent,
-        /// and the edited column goes to the controller.
+        /// and each edited column goes to the controller.
         /// </summary>
         [Fact]
         public void SelectedCellsAreSetRaisedAndScaledAndTheColumnIsSent()
@@ -43,12 +43,21 @@ namespace BRIREREN.Tests
                 for (int row = 0; row < 16; row++) column += " " + map[row, 3].ToString("X2");
                 rig.Until(() => rig.Frames("got 19").Count == 3, "the column sent after each edit");
                 Assert.Equal(column + "]", rig.Frames("got 19")[2]);
+
+                // A selection over two columns sends both, one after the other's acknowledgement.
+                rig.Pump(1000);
+                grid.ClearSelection();
+                for (int col = 6; col <= 7; col++) grid[col, 0].Selected = grid[col, 1].Selected = true;
+                Edit(rig, "radioButtonSet", 100);
+                rig.Until(() => rig.Frames("got 19").Count == 5, "both columns sent");
+                Assert.StartsWith("got 19 [06 00 00", rig.Frames("got 19")[3]);
+                Assert.StartsWith("got 19 [07 00 00", rig.Frames("got 19")[4]);
             }
         }
 
         /// <summary>
         /// The nozzle calculator opens with each of the seven reducers of the main window and
-        /// gives 2.0 mm for 100 HP over 4 cylinders at 1.2 bar.
+        /// gives 1.6 mm for the first power, 60 HP, over 4 cylinders at 1.2 bar.
         /// </summary>
         [Fact]
         public void CalculatorOpensForEveryReducerAndComputesTheBore()
@@ -70,7 +79,7 @@ namespace BRIREREN.Tests
                     });
                     rig.Click("ButtonNozzlesCalc");
                     Assert.Equal(rig.Get<RadioButton>(new[] { "radioButtonGAMA01", "radioButtonTOMASSETO", "radioButtonMOTOR", "radioButtonBRC", "radioButtonROMANO", "radioButtonZAVOLI", "radioButtonVIKARS" }[reducer]).Text, shown);
-                    if (reducer == 0) Assert.Equal(Form1.Languages[1, 175] + "2 mm", bore);
+                    if (reducer == 0) Assert.Equal(Form1.Languages[1, 175] + "1.6 mm", bore);
                 }
             }
         }

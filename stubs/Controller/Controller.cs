@@ -430,7 +430,7 @@ namespace ControllerStandIn
             Send(0xF3, opt.Seed, opt.DeviceType);
         }
 
-        // The program's CodingByte/DecodingByte (src/Form1.8.cs): a running key that starts at
+        // The program's CodingByte/DecodingByte (src/Form1.ObdUpdateAndCurve.cs): a running key that starts at
         // Code2 for every frame and steps by Code2 per byte.
         byte Code(byte b)
         {

@@ -202,7 +202,7 @@ namespace ControllerStandIn
     }
 
     /// <summary>
-    /// The link framing of src/Form1.6.cs TX_ISR and src/Form1.5.cs RX_ISR: 0x55, code, L,
+    /// The link framing of src/Form1.SendAndSetup.cs TX_ISR and src/Form1.Receive.cs RX_ISR: 0x55, code, L,
     /// L payload bytes, CS = (0xFF - sum(code, L, payload) + 2) mod 256, every 0x55 after the
     /// start byte doubled. A lone 0x55 followed by another byte starts a new frame.
     /// </summary>

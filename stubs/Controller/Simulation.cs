@@ -12,7 +12,7 @@ namespace ControllerStandIn
     {
         #region Temperature encoding
         // Sensor byte against °C, descending bytes, as the program decodes them with
-        // SetMinMaxTemp (src/Form1.4.cs). These mirror abTemp1/atTemp1 and abTemp2/atTemp2 of
+        // SetMinMaxTemp (src/Form1.AutoTuningAndTexts.cs). These mirror abTemp1/atTemp1 and abTemp2/atTemp2 of
         // src/Form1.cs (NTC curves: table 1 for 0x80 [0] = 1, table 2 otherwise); if the program's
         // tables change, copy them here.
         static readonly byte[] abTemp1 = { 249, 244, 236, 224, 207, 186, 161, 135, 111, 88, 70, 54, 42, 33, 26, 20, 16, 0 };
@@ -405,7 +405,7 @@ namespace ControllerStandIn
             }
         }
 
-        /// <summary>The 0x84 live-data frame, 29 bytes (src/Form1.5.cs case 0x84).</summary>
+        /// <summary>The 0x84 live-data frame, 29 bytes (src/Form1.Receive.cs case 0x84).</summary>
         void SendLiveData()
         {
             byte[] d = new byte[29];
@@ -481,7 +481,7 @@ namespace ControllerStandIn
             return c;
         }
 
-        /// <summary>One OBD live value, raw as the program converts it (src/Form1.8.cs UStoStr*).</summary>
+        /// <summary>One OBD live value, raw as the program converts it (src/Form1.ObdUpdateAndCurve.cs UStoStr*).</summary>
         int ObdValue(int bit, out int len)
         {
             len = 1;

@@ -545,13 +545,13 @@ namespace BRIREREN
                 if (Max < numericUpDownArr[i].Value) Max = numericUpDownArr[i].Value;
             }
 
-            decimal HextoOne;
+            decimal koef;
             decimal tmp;
-            int ii = (255 - vScrollBar1.Value) - akoefWork[0];
-            if (ii >= 0)
+            int offset = (255 - vScrollBar1.Value) - akoefWork[0];
+            if (offset >= 0)
             {
-                HextoOne = (decimal)function1.HextoOne((byte)ii);
-                tmp = HextoOne - 1;
+                koef = (decimal)HextoOne((byte)offset);
+                tmp = koef - 1;
                 if ((tmp + Max) > 2.5m)
                 {
                     tmp = 2.5m - Max;
@@ -564,8 +564,8 @@ namespace BRIREREN
             }
             else
             {
-                HextoOne = (decimal)function1.HextoOne((byte)Math.Abs(ii));
-                tmp = HextoOne - 1;
+                koef = (decimal)HextoOne((byte)Math.Abs(offset));
+                tmp = koef - 1;
                 if (Min - tmp < 1)
                 {
                     tmp = Min - 1;

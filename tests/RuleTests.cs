@@ -54,14 +54,14 @@ namespace BRIREREN.Tests
         [Fact]
         public void CoefficientBytesAndValuesConvertBothWays()
         {
-            Assert.Equal(1f, function1.HextoOne(0));
-            Assert.Equal(2.5f, function1.HextoOne(191));
-            Assert.Equal(51, function1.OnetoHex(1.4m));
-            Assert.Equal(0, function1.OnetoHex(0.9m));
-            Assert.Equal(191, function1.OnetoHex(2.6m));
+            Assert.Equal(1f, KoefConversion.HextoOne(0));
+            Assert.Equal(2.5f, KoefConversion.HextoOne(191));
+            Assert.Equal(51, KoefConversion.OnetoHex(1.4m));
+            Assert.Equal(0, KoefConversion.OnetoHex(0.9m));
+            Assert.Equal(191, KoefConversion.OnetoHex(2.6m));
             for (int b = 0; b <= 191; b++)
             {
-                Assert.Equal(b, function1.OnetoHex((decimal)function1.HextoOne((byte)b)));
+                Assert.Equal(b, KoefConversion.OnetoHex((decimal)KoefConversion.HextoOne((byte)b)));
             }
         }
 

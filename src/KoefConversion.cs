@@ -7,7 +7,7 @@ namespace BRIREREN
     /// The step is linear: one raw unit is 1.5 / 191. The coefficient is rounded to three
     /// decimals, fine enough that OnetoHex gives every byte back, as the numeric boxes rely on.
     /// </summary>
-    public static class function1
+    public static class KoefConversion
     {
         public static float HextoOne(byte b)
         {

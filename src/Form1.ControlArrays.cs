@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using CButtonLib;
-using DOALibrary;
 using DropDownContainer;
 using gTrackBar;
 using gLabel;

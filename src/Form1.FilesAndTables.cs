@@ -4,7 +4,6 @@ namespace BRIREREN
     using System.Windows.Forms;
     using System.IO;
     using System.Threading;
-    using CButtonLib;
 
     public partial class Form1 : Form
     {

@@ -1,12 +1,7 @@
 using System;
-using System.Drawing;
 using System.Windows.Forms;
-using System.IO.Ports;
 using CButtonLib;
-using gTrackBar;
 using gLabel;
-using DOAShape;
-using DOALabel;
 using DropDownContainer;
 
 

@@ -1,9 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using System.IO.Ports;
-using System.Runtime.CompilerServices;
-using Microsoft.VisualBasic;
 
 namespace BRIREREN {
 	public partial class Form1 : System.Windows.Forms.Form {

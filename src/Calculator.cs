@@ -31,11 +31,11 @@ namespace BRIREREN
             else
             { comboBoxReducerCalc.SelectedIndex = 0; }
 
-            Byte[] trackWS = { 60, 80, 120, 180, 220 };
+            Byte[] HPArr = { 60, 80, 120, 180, 220 };
 
             // A stored index reads the table; index 0 is its first entry, 60 HP. Below zero falls back to 100 HP.
             if (Form1.CBP_SI >= 0)
-            { trackBarPowerCalcN.Value = trackWS[Form1.CBP_SI]; }
+            { trackBarPowerCalcN.Value = HPArr[Form1.CBP_SI]; }
             else
             { trackBarPowerCalcN.Value = 100; }
 
@@ -118,26 +118,26 @@ namespace BRIREREN
 
             PowerCylCalc = (UInt16)(PowerCalc / BrCylCalc);
 
-            float bjXa = 0.0f, bjXb = 0.0f;
+            float bore = 0.0f, pressCorr = 0.0f;
 
             byte q = 0;
 
             while (PowerCylCalc > sampl[q])
             { q++; }
 
-            bjXa = gSpec[q];
+            bore = gSpec[q];
 
-            bjXb = (150 - trackBarReducerCalcN.Value) / 100.0f;
+            pressCorr = (150 - trackBarReducerCalcN.Value) / 100.0f;
 
-            bjXb = bjXb * 0.67f;
-            bjXa = bjXa + bjXb;
+            pressCorr = pressCorr * 0.67f;
+            bore = bore + pressCorr;
 
-            bjXa = (float)Math.Round(bjXa, 1);
+            bore = (float)Math.Round(bore, 1);
 
             if (checkBoxRPM2Calc.CheckState == CheckState.Checked && checkBoxFGCalc.CheckState == CheckState.Unchecked)
-            { bjXa = bjXa - 0.2f; }
+            { bore = bore - 0.2f; }
 
-            labelCalc.Text = Form1.Languages[Form1.SelLang, 175] + Convert.ToString(bjXa) + " mm";
+            labelCalc.Text = Form1.Languages[Form1.SelLang, 175] + Convert.ToString(bore) + " mm";
         }
 
         /// <summary>
@@ -153,7 +153,7 @@ namespace BRIREREN
             // Integer division drops the remainder, so 110 HP over 4 cylinders counts as 27.
             PowerCylCalc = (UInt16)(PowerCalc / BrCylCalc);
 
-            float bjXa = 0.0f, bjXb = 0.0f;
+            float bore = 0.0f, pressCorr = 0.0f;
 
             byte q = 0;
 
@@ -162,20 +162,20 @@ namespace BRIREREN
             while (PowerCylCalc > sampl[q])
             { q++; }
 
-            bjXa = gSpec[q];
+            bore = gSpec[q];
 
             // Slider values above 150 make this negative and shrink the bore.
-            bjXb = (150 - trackBarReducerCalcN.Value) / 100.0f;
+            pressCorr = (150 - trackBarReducerCalcN.Value) / 100.0f;
 
-            bjXb = bjXb * 0.67f;
-            bjXa = bjXa + bjXb;
+            pressCorr = pressCorr * 0.67f;
+            bore = bore + pressCorr;
 
-            bjXa = (float)Math.Round(bjXa, 1);
+            bore = (float)Math.Round(bore, 1);
 
             if (checkBoxRPM2Calc.CheckState == CheckState.Checked && checkBoxFGCalc.CheckState == CheckState.Unchecked)
-            { bjXa = bjXa - 0.2f; }
+            { bore = bore - 0.2f; }
 
-            labelCalc.Text = Form1.Languages[Form1.SelLang, 175] + Convert.ToString(bjXa) + " mm";
+            labelCalc.Text = Form1.Languages[Form1.SelLang, 175] + Convert.ToString(bore) + " mm";
         }
     }
 }

@@ -117,8 +117,8 @@ namespace BRIREREN
                 case 4:
                     {
                         labelKoef2.Text = Languages[SelLang, 143];
-                        Var25 = 2;
-                        Var10 = 2;
+                        Alg_RetryHigh = 2;
+                        Alg_RetryLow = 2;
                     }
                     break;
                 case 5:
@@ -153,33 +153,33 @@ namespace BRIREREN
                                 decimal koef = (decimal)InjBenzin / BenzinT_Old;
                                 koef *= (decimal)HextoOne(akoefWork[Benzin_CK]);
                                 // An out-of-range ratio is not accepted at once. The first two
-                                // times above 2.5 (Var25 starts at 2 in step 4), the factor is
+                                // times above 2.5 (Alg_RetryHigh starts at 2 in step 4), the factor is
                                 // reset to 1.4 and the cycle retries; only after that is it
                                 // clamped to 2.5.
                                 if (koef > 2.5m)
                                 {
-                                    if (Var25 == 0)
+                                    if (Alg_RetryHigh == 0)
                                     {
                                         koef = 2.5m;
                                     }
                                     else
                                     {
-                                        Var25--;
+                                        Alg_RetryHigh--;
                                         koef = 1.4m;
                                     }
                                 }
                                 // Same retry rule for the lower bound. The first two results below
-                                // 1 (Var10 starts at 2) restart from 1.1, and later ones are
+                                // 1 (Alg_RetryLow starts at 2) restart from 1.1, and later ones are
                                 // clamped to 1.
                                 if (koef < 1m)
                                 {
-                                    if (Var10 == 0)
+                                    if (Alg_RetryLow == 0)
                                     {
                                         koef = 1m;
                                     }
                                     else
                                     {
-                                        Var10--;
+                                        Alg_RetryLow--;
                                         koef = 1.1m;
                                     }
                                 }
@@ -671,13 +671,13 @@ namespace BRIREREN
             }
             else
             {
-                string StrVar2 = Convert.ToString(TempTemp);
-                this.len = StrVar2.Length;
+                string TempStr = Convert.ToString(TempTemp);
+                this.len = TempStr.Length;
                 if (len > 4)
                 {
                     len = 4;
                 }
-                return StrVar2.Substring(0, len) + "°C";
+                return TempStr.Substring(0, len) + "°C";
             }
         }
         #endregion

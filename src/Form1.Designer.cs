@@ -4097,9 +4097,9 @@ namespace BRIREREN
             sw.WriteLine((int)Dwarm);
             
             sw.WriteLine((int)DrivingMode);
-            foreach (int akq in akoefWork)
+            foreach (int koef in akoefWork)
             {
-                sw.WriteLine(akq);
+                sw.WriteLine(koef);
             }
             for (int i = 0; i < 16; i++)
             {

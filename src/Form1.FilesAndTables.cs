@@ -51,8 +51,8 @@ namespace BRIREREN
                 Show_Error_File();
                 return false;
             }
-            byte nTypeEnable = byte.Parse(StrArr[9], System.Globalization.NumberStyles.Integer);
-            if (nTypeEnable > 1)
+            byte nFuelType = byte.Parse(StrArr[9], System.Globalization.NumberStyles.Integer);
+            if (nFuelType > 1)
             {
                 Show_Error_File();
                 return false;
@@ -81,15 +81,15 @@ namespace BRIREREN
                 Show_Error_File();
                 return false;
             }
-            byte[] derv_Param = new byte[5];
+            byte[] nSensorLevel = new byte[5];
             for (int i = 0; i < 5; i++)
             {
-                derv_Param[i] = byte.Parse(StrArr[14 + i], System.Globalization.NumberStyles.Integer);
+                nSensorLevel[i] = byte.Parse(StrArr[14 + i], System.Globalization.NumberStyles.Integer);
             }
             // The file stores this level one-based; after the decrement a stored 0 wraps to 255
             // and fails the check, so the accepted stored range is 1 to 9.
-            derv_Param[0]--;
-            if (derv_Param[0] > 8)
+            nSensorLevel[0]--;
+            if (nSensorLevel[0] > 8)
             {
                 Show_Error_File();
                 return false;
@@ -209,8 +209,8 @@ namespace BRIREREN
                 Show_Error_File();
                 return false;
             }
-            byte Timer_OverPWM = byte.Parse(StrArr[67], System.Globalization.NumberStyles.Integer);
-            if (Timer_OverPWM > 250)
+            byte nOverlap = byte.Parse(StrArr[67], System.Globalization.NumberStyles.Integer);
+            if (nOverlap > 250)
             {
                 Show_Error_File();
                 return false;
@@ -285,7 +285,7 @@ namespace BRIREREN
             this.FL_DontSend_HP = false;
 
             this.FL_DonotSend_Fuel = true;
-            switch (nTypeEnable)
+            switch (nFuelType)
             {
                 case 0:
                     radioButtonLPG.Checked = true;
@@ -387,7 +387,7 @@ namespace BRIREREN
                     break;
             }
             this.FL_DonotSend_TempS = false;
-            switch (derv_Param[0])
+            switch (nSensorLevel[0])
             {
                 case 0:
                     radioButtonSL0.Checked = true;
@@ -419,10 +419,10 @@ namespace BRIREREN
             // These trackbars take the raw file bytes with no range check above; a value outside a
             // trackbar's own range may throw from the control after part of the form has already
             // been updated.
-            trackBarReserveN.Value = derv_Param[1];
-            trackBarOneFourN.Value = derv_Param[2];
-            trackBarTwoFourN.Value = derv_Param[3];
-            trackBarThreeFourN.Value = derv_Param[4];
+            trackBarReserveN.Value = nSensorLevel[1];
+            trackBarOneFourN.Value = nSensorLevel[2];
+            trackBarTwoFourN.Value = nSensorLevel[3];
+            trackBarThreeFourN.Value = nSensorLevel[4];
 
             // Resetting each Timer_ field to 0 right after setting its control appears to cancel a
             // pending delayed send for that value.
@@ -546,7 +546,7 @@ namespace BRIREREN
             numericUpDownPPH.Value = nAGR;
             this.FL_DonotSend_NUDPPH = false;
 
-            trackBarOverlapN.Value = Timer_OverPWM;
+            trackBarOverlapN.Value = nOverlap;
             Timer_Overlap = 0;
 
             trackBarPWMN.Value = SPPH_Time;
@@ -581,8 +581,7 @@ namespace BRIREREN
                     using (new StreamReader(openFileDialogAD.FileName))
                     {
                         string[] StrArr = File.ReadAllLines(openFileDialogAD.FileName);
-                        bool ErrorFl = Check_Error_File(StrArr);
-                        if (ErrorFl)
+                        if (Check_Error_File(StrArr))
                         {
                             buttonLoadECUN.Visible = true;
                         }
@@ -619,8 +618,7 @@ namespace BRIREREN
                     using (new StreamReader(openFileDialogAD.FileName))
                     {
                         string[] StrArr = File.ReadAllLines(openFileDialogAD.FileName);
-                        bool ErrorFl = Check_Error_File(StrArr);
-                        if (ErrorFl)
+                        if (Check_Error_File(StrArr))
                         {
                             // Customer fields are optional: a file with vehicle data only is still
                             // accepted and the customer boxes keep their previous text.
@@ -797,7 +795,7 @@ namespace BRIREREN
         public void MakeMAPTable()
         {
             float CalcK;
-            float[,] arr = { { 1.02f, 1.02f, 1.01f, 1.01f, 1.00f, 1.00f, 1.01f, 1.01f, 1.02f, 1.02f, 1.03f, 1.03f },
+            float[,] ColumnFactor = { { 1.02f, 1.02f, 1.01f, 1.01f, 1.00f, 1.00f, 1.01f, 1.01f, 1.02f, 1.02f, 1.03f, 1.03f },
 				 { 1.02f, 1.02f, 1.01f, 1.01f, 1.00f, 1.00f, 1.01f, 1.01f, 1.02f, 1.02f, 1.03f, 1.03f },
 				 { 1.02f, 1.02f, 1.01f, 1.01f, 1.00f, 1.00f, 1.01f, 1.01f, 1.02f, 1.02f, 1.03f, 1.03f },
 				 { 1.02f, 1.02f, 1.01f, 1.01f, 1.00f, 1.00f, 1.01f, 1.01f, 1.02f, 1.02f, 1.03f, 1.03f },
@@ -818,7 +816,7 @@ namespace BRIREREN
                 CalcK = this.HextoOne(akoefWork[i]);
                 for (int j = 0; j < 12; j++)
                 {
-                    MAPTable[i, j] = this.OnetoHex((decimal)(CalcK * arr[i, j]));
+                    MAPTable[i, j] = this.OnetoHex((decimal)(CalcK * ColumnFactor[i, j]));
                 }
             }
             FillMyGrid();
@@ -883,10 +881,10 @@ namespace BRIREREN
 
             // Converts the maximum petrol time into a coefficient index in steps of 0.8192, capped
             // at 15. Example: 10.0 / 0.8192 = 12.2, so index 12.
-            byte MaxKoef = (byte)(MaxPetrolTime / 0.8192f);
-            if (MaxKoef > 15) { MaxKoef = 15; }
+            byte MaxKoefIdx = (byte)(MaxPetrolTime / 0.8192f);
+            if (MaxKoefIdx > 15) { MaxKoefIdx = 15; }
             float minT = MinPetrolTime * CalcK;
-            float maxT = MaxPetrolTime * HextoOne(akoefWork[MaxKoef]);
+            float maxT = MaxPetrolTime * HextoOne(akoefWork[MaxKoefIdx]);
 
             // HighRange is halved in place, so each call with RPM2 on and FG off halves it again
             // unless other code resets it.

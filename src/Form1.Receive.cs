@@ -8,7 +8,7 @@ namespace BRIREREN
     {
         /// <summary>
         /// Receive handler for the controller link. Each call drains what the serial port holds
-        /// into a work buffer, then runs a byte-at-a-time state machine (rrr) over it and acts on
+        /// into a work buffer, then runs a byte-at-a-time state machine (Rx_State) over it and acts on
         /// every complete frame whose checksum matches. It also counts on Cnt_Comm to probe the
         /// link when live-data frames stop arriving.
         /// </summary>
@@ -67,7 +67,7 @@ namespace BRIREREN
                 }
 
                 // Every byte copied in this call is parsed before returning, so a frame may span
-                // calls and the state in rrr, CRCR and MSGLenght carries over.
+                // calls and the state in Rx_State, CRCR and MSGLenght carries over.
                 while (ReadPtr != WritePtr)
                 {
                     dtReadRXBuffer = RecBufWork[ReadPtr];
@@ -97,7 +97,7 @@ namespace BRIREREN
                         // state with a clean checksum, whatever frame was half read.
                         if (FL_FSYN)
                         {
-                            rrr = 1;
+                            Rx_State = 1;
                             CRCR = 0;
                             DataRdy = false;
                         }
@@ -107,7 +107,7 @@ namespace BRIREREN
 
                     ushort RecVal;
 
-                    int XX;
+                    int LambdaScaled;
 
                     double GaugeOut;
 
@@ -117,20 +117,19 @@ namespace BRIREREN
 
                     uint CountersVal;
 
-                    bool Bool;
-                    uint idx_Code, dtDataTemp;
+                    uint ImageSum, TrailerSum;
                     int i_dtrdecoding, j_dtrdecoding;
                     byte dtrCode1, dtrCode2;
-                    byte BT_0x80, BT_0x83, BT_0x88;
+                    byte btI, btJ, btPos;
 
 
-                    // rrr holds the parser state: 1 code, 2 length, 3 payload, 4 checksum. Any
+                    // Rx_State holds the parser state: 1 code, 2 length, 3 payload, 4 checksum. Any
                     // other value parks the parser until the next frame marker sets it back to 1.
-                    switch (rrr)
+                    switch (Rx_State)
                     {
                         case 1: //ждем коды
                             Rx_Cmd = dtReadRXBuffer; //байт кода
-                            rrr++;
+                            Rx_State++;
                             // The checksum is a byte sum of code, length and payload. Since CRCR
                             // is a byte, it wraps mod 256.
                             CRCR += dtReadRXBuffer;
@@ -140,27 +139,27 @@ namespace BRIREREN
                             // length so the handlers below can tell short frames from longer ones.
                             MSGLenght = dtReadRXBuffer;
                             MSGLenght2 = dtReadRXBuffer;
-                            rrr++;
+                            Rx_State++;
                             // A zero-length frame skips the payload state and goes straight to the
                             // checksum byte.
                             if (MSGLenght == 0)
                             {
-                                rrr++;
+                                Rx_State++;
                             }
                             CRCR += dtReadRXBuffer;
-                            rrr2 = 0;
+                            Rx_DataPtr = 0;
                             break;
                         case 3: //читаем данные  Len байт
                             // The payload is written from index 0 with no bound of its own, so
                             // RecBufData must hold the largest length byte the controller sends,
                             // up to 255.
-                            RecBufData[rrr2] = dtReadRXBuffer;
+                            RecBufData[Rx_DataPtr] = dtReadRXBuffer;
                             CRCR += dtReadRXBuffer;
-                            rrr2++;
+                            Rx_DataPtr++;
                             MSGLenght--;
                             if (MSGLenght == 0)
                             {
-                                rrr++;
+                                Rx_State++;
                             }
                             break;
                         case 4: //читаем CRC байт
@@ -178,10 +177,10 @@ namespace BRIREREN
                                 DataRdy = false;
                             }
 
-                            // After the checksum byte, rrr goes to 5 and the next non-marker byte
+                            // After the checksum byte, Rx_State goes to 5 and the next non-marker byte
                             // hits default and sets 0. No further bytes are parsed until a lone
                             // 0x55 starts a new frame.
-                            rrr++;
+                            Rx_State++;
                             if (DataRdy)
                             {
                                 switch (Rx_Cmd)
@@ -297,7 +296,6 @@ namespace BRIREREN
                                         }
 
                                         RecVal = RecBufData[4];
-                                        XX = RecBufData[4];
 
                                         // CBLT_SI is the selected lambda sensor type. Each type
                                         // maps byte 4 onto the 0..255 plot scale in its own way,
@@ -324,16 +322,16 @@ namespace BRIREREN
                                                 // scaled the same way. For example, 61 gives
                                                 // (61-41)*6.25 = 125, and anything at or below 41
                                                 // becomes 0.
-                                                XX = (int)((RecVal - 41) * 6.25f);
-                                                if (XX < 0)
+                                                LambdaScaled = (int)((RecVal - 41) * 6.25f);
+                                                if (LambdaScaled < 0)
                                                 {
-                                                    XX = 0;
+                                                    LambdaScaled = 0;
                                                 }
-                                                if (XX > 255)
+                                                if (LambdaScaled > 255)
                                                 {
-                                                    XX = 255;
+                                                    LambdaScaled = 255;
                                                 }
-                                                RecVal = (ushort)XX;
+                                                RecVal = (ushort)LambdaScaled;
                                                 break;
                                             case 4:
                                                 RecVal = 0;
@@ -539,10 +537,10 @@ namespace BRIREREN
                                             {
                                                 //Бензин
                                                 ButtonPetrol.ColorFillBlend = new CButtonLib.cBlendItems(YellowColor, new float[] { 0f, 0.5f, 1f });
-                                                // Bit 2 of br1 toggles at a fixed rate, so the gas
+                                                // Bit 2 of Cnt_Blink toggles at a fixed rate, so the gas
                                                 // button blinks while the controller waits to switch
                                                 // to gas.
-                                                if ((br1 & 0x04) != 0)
+                                                if ((Cnt_Blink & 0x04) != 0)
                                                 {
                                                     ButtonGAS.ColorFillBlend = new CButtonLib.cBlendItems(BlueColor, new float[] { 0f, 0.5f, 1f });
                                                 }
@@ -854,7 +852,7 @@ namespace BRIREREN
                                         {
                                             // The low 3 bits of byte 18 are the tank level in
                                             // quarters, 0..5, and they light that many of the four
-                                            // bars. Value 1 blinks the first bar using br1.
+                                            // bars. Value 1 blinks the first bar using Cnt_Blink.
                                             btv = (byte)(RecBufData[18] & 0x07);
 
 
@@ -871,7 +869,7 @@ namespace BRIREREN
                                                     doaLabelFourFour.BackgroundGradientColor2 = System.Drawing.Color.Olive;
                                                     break;
                                                 case 1:
-                                                    if ((br1 & 0x04) != 0)
+                                                    if ((Cnt_Blink & 0x04) != 0)
                                                     {
                                                         doaLabelOneFour.BackgroundGradientColor1 = System.Drawing.Color.Yellow;
                                                         doaLabelOneFour.BackgroundGradientColor2 = System.Drawing.Color.Yellow;
@@ -958,7 +956,7 @@ namespace BRIREREN
                                                     doaLabelBENZINLevel.BackgroundGradientColor2 = System.Drawing.Color.Red;
                                                     break;
                                                 case 3:
-                                                    if ((br1 & 0x04) != 0)
+                                                    if ((Cnt_Blink & 0x04) != 0)
                                                     {
                                                         doaLabelGASLevel.BackgroundGradientColor1 = System.Drawing.Color.Green;
                                                         doaLabelGASLevel.BackgroundGradientColor2 = System.Drawing.Color.Green;
@@ -981,7 +979,7 @@ namespace BRIREREN
                                         if (HWVers >= 0x50)
                                         {
                                             GlabelBatteryVoltage.Text = Convert.ToString(Math.Round(RecBufData[19] * Multiplier, 1)) + "V";
-                                            MultiplierB = RecBufData[19];
+                                            BatteryByte = RecBufData[19];
                                         }
                                         else
                                         {
@@ -2189,9 +2187,7 @@ namespace BRIREREN
                                         // with Cmd74.
                                         if (CurPtrV + 63 >= EndPtr)
                                         {
-                                            Bool = CompareArr();
-
-                                            if (Bool)
+                                            if (CompareArr())
                                             {
                                                 up.labelUpdate.Text = Languages[SelLang, 127];
                                             }
@@ -2241,7 +2237,7 @@ namespace BRIREREN
                                             {
                                                 dtrCode1 = RecBufData[0];
                                                 dtrCode2 = RecBufData[0];
-                                                idx_Code = 0;
+                                                ImageSum = 0;
 
                                                 for (i_dtrdecoding = 0; i_dtrdecoding < LenghtArr_Temp - 16; i_dtrdecoding++)
                                                 {
@@ -2252,17 +2248,16 @@ namespace BRIREREN
                                                     // below.
                                                     brarr[i_dtrdecoding] = (byte)((brarr_Temp[i_dtrdecoding] ^ 0xAA) - dtrCode1);
                                                     dtrCode1 += dtrCode2;
-                                                    idx_Code += brarr[i_dtrdecoding];
+                                                    ImageSum += brarr[i_dtrdecoding];
                                                 }
-                                                idx_Code = System.UInt32.MaxValue - idx_Code - 5;
+                                                ImageSum = System.UInt32.MaxValue - ImageSum - 5;
 
-                                                dtDataTemp = 0;
-                                                dtDataTemp = (uint)(brarr_Temp[LenghtArr_Temp - 16 + 3] * 0x1000000);
-                                                dtDataTemp += (uint)(brarr_Temp[LenghtArr_Temp - 16 + 2] * 0x10000);
-                                                dtDataTemp += (uint)(brarr_Temp[LenghtArr_Temp - 16 + 1] * 0x100);
-                                                dtDataTemp += brarr_Temp[LenghtArr_Temp - 16];
+                                                TrailerSum = (uint)(brarr_Temp[LenghtArr_Temp - 16 + 3] * 0x1000000);
+                                                TrailerSum += (uint)(brarr_Temp[LenghtArr_Temp - 16 + 2] * 0x10000);
+                                                TrailerSum += (uint)(brarr_Temp[LenghtArr_Temp - 16 + 1] * 0x100);
+                                                TrailerSum += brarr_Temp[LenghtArr_Temp - 16];
 
-                                                if (idx_Code != dtDataTemp)
+                                                if (ImageSum != TrailerSum)
                                                 {
                                                     up.labelUpdate.Text = Languages[SelLang, 130];
                                                     TX_ISR(Cmd74);
@@ -2467,21 +2462,21 @@ namespace BRIREREN
                                                 // Each reply byte's high nibble names a supported
                                                 // parameter, 1..10, and enables that parameter's
                                                 // controls and bit in the mask.
-                                                for (BT_0x83 = 0; BT_0x83 < 10; BT_0x83++)
+                                                for (btJ = 0; btJ < 10; btJ++)
                                                 {
-                                                    for (BT_0x80 = 0; BT_0x80 < (RecBufData[1]); BT_0x80++)
+                                                    for (btI = 0; btI < (RecBufData[1]); btI++)
                                                     {
-                                                        if ((RecBufData[BT_0x80 + 2] & 0xF0) == (BT_0x83 + 1) * 0x10)
+                                                        if ((RecBufData[btI + 2] & 0xF0) == (btJ + 1) * 0x10)
                                                         {
-                                                            labelArrOBDVal[BT_0x83].Enabled = true;
-                                                            labelArrOBD[BT_0x83].Enabled = true;
-                                                            buttonArrOBD[BT_0x83].Enabled = true;
-                                                            buttonArrOBD[BT_0x83].ColorFillBlend = new CButtonLib.cBlendItems(RedColor, new float[] { 0f, 0.5f, 1f });
+                                                            labelArrOBDVal[btJ].Enabled = true;
+                                                            labelArrOBD[btJ].Enabled = true;
+                                                            buttonArrOBD[btJ].Enabled = true;
+                                                            buttonArrOBD[btJ].ColorFillBlend = new CButtonLib.cBlendItems(RedColor, new float[] { 0f, 0.5f, 1f });
 
-                                                            Mask_OBD_support |= (ushort)(1 << BT_0x83);
+                                                            Mask_OBD_support |= (ushort)(1 << btJ);
                                                         }
                                                     }
-                                                    buttonArrOBD[BT_0x83].Text = Languages[SelLang, 167];
+                                                    buttonArrOBD[btJ].Text = Languages[SelLang, 167];
                                                 }
                                                 labelOBD.Text = Languages[SelLang, 137];
                                                 labelOBD.ForeColor = Color.Green;
@@ -2497,54 +2492,54 @@ namespace BRIREREN
                                                 // Each requested parameter comes as a length byte
                                                 // followed by that many big-endian bytes, in mask
                                                 // order starting at byte 2.
-                                                BT_0x88 = 2;
-                                                for (BT_0x80 = 0; BT_0x80 < 10; BT_0x80++)//параметры
+                                                btPos = 2;
+                                                for (btI = 0; btI < 10; btI++)//параметры
                                                 {
-                                                    if ((OBD_AV_SET_Mask & (ushort)(1 << BT_0x80)) != 0)
+                                                    if ((OBD_AV_SET_Mask & (ushort)(1 << btI)) != 0)
                                                     {
-                                                        BT_0x83 = RecBufData[BT_0x88];
-                                                        ArrOBD_AV[BT_0x80] = 0;
-                                                        while (BT_0x83 > 0)//читаем длину пакета
+                                                        btJ = RecBufData[btPos];
+                                                        ArrOBD_AV[btI] = 0;
+                                                        while (btJ > 0)//читаем длину пакета
                                                         {
-                                                            BT_0x83--;
-                                                            BT_0x88++;
-                                                            ArrOBD_AV[BT_0x80] |= (ushort)(RecBufData[BT_0x88] << (BT_0x83 * 8));
+                                                            btJ--;
+                                                            btPos++;
+                                                            ArrOBD_AV[btI] |= (ushort)(RecBufData[btPos] << (btJ * 8));
                                                         }
-                                                        BT_0x88++;//переходим на следующий байт данных
+                                                        btPos++;//переходим на следующий байт данных
 
-                                                        switch (BT_0x80)
+                                                        switch (btI)
                                                         {
                                                             case 0://STFT
-                                                                labelArrOBDVal[BT_0x80].Text = UStoStrPM100P(ArrOBD_AV[BT_0x80]);
-                                                                labelOBD_STFT.Text = labelArrOBDVal[BT_0x80].Text;
+                                                                labelArrOBDVal[btI].Text = UStoStrPM100P(ArrOBD_AV[btI]);
+                                                                labelOBD_STFT.Text = labelArrOBDVal[btI].Text;
                                                                 break;
                                                             case 1://LTFT
-                                                                labelArrOBDVal[BT_0x80].Text = UStoStrPM100P(ArrOBD_AV[BT_0x80]);
-                                                                labelOBD_LTFT.Text = labelArrOBDVal[BT_0x80].Text;
+                                                                labelArrOBDVal[btI].Text = UStoStrPM100P(ArrOBD_AV[btI]);
+                                                                labelOBD_LTFT.Text = labelArrOBDVal[btI].Text;
                                                                 break;
                                                             case 2://temp
-                                                                labelArrOBDVal[BT_0x80].Text = UStoStr0to215GC(ArrOBD_AV[BT_0x80]);
+                                                                labelArrOBDVal[btI].Text = UStoStr0to215GC(ArrOBD_AV[btI]);
                                                                 break;
                                                             case 3:
-                                                                labelArrOBDVal[BT_0x80].Text = UStoStr0to215GC(ArrOBD_AV[BT_0x80]);
+                                                                labelArrOBDVal[btI].Text = UStoStr0to215GC(ArrOBD_AV[btI]);
                                                                 break;
                                                             case 4:
-                                                                labelArrOBDVal[BT_0x80].Text = UStoStr0to100P(ArrOBD_AV[BT_0x80]);
+                                                                labelArrOBDVal[btI].Text = UStoStr0to100P(ArrOBD_AV[btI]);
                                                                 break;
                                                             case 5:
-                                                                labelArrOBDVal[BT_0x80].Text = UStoStr0to255kPa(ArrOBD_AV[BT_0x80]);
+                                                                labelArrOBDVal[btI].Text = UStoStr0to255kPa(ArrOBD_AV[btI]);
                                                                 break;
                                                             case 6:
-                                                                labelArrOBDVal[BT_0x80].Text = UStoStr0to100P(ArrOBD_AV[BT_0x80]);
+                                                                labelArrOBDVal[btI].Text = UStoStr0to100P(ArrOBD_AV[btI]);
                                                                 break;
                                                             case 7:
-                                                                labelArrOBDVal[BT_0x80].Text = UStoStrPM64G(ArrOBD_AV[BT_0x80]);
+                                                                labelArrOBDVal[btI].Text = UStoStrPM64G(ArrOBD_AV[btI]);
                                                                 break;
                                                             case 8:
-                                                                labelArrOBDVal[BT_0x80].Text = UStoStr0to1p275(ArrOBD_AV[BT_0x80]);
+                                                                labelArrOBDVal[btI].Text = UStoStr0to1p275(ArrOBD_AV[btI]);
                                                                 break;
                                                             case 9:
-                                                                labelArrOBDVal[BT_0x80].Text = UStoStr0to8V(ArrOBD_AV[BT_0x80]);
+                                                                labelArrOBDVal[btI].Text = UStoStr0to8V(ArrOBD_AV[btI]);
                                                                 break;
                                                             default:
                                                                 break;
@@ -2563,12 +2558,12 @@ namespace BRIREREN
                                                     // P plus four digits. Each nibble is printed in
                                                     // decimal, so a nibble above 9 gives two digits, as
                                                     // the "3151515" filter shows.
-                                                    for (BT_0x80 = 0; BT_0x80 < (RecBufData[1] - 1); BT_0x80 += 2)
+                                                    for (btI = 0; btI < (RecBufData[1] - 1); btI += 2)
                                                     {
-                                                        strMyValue = Convert.ToString(((RecBufData[BT_0x80 + 3] >> 4) & 3));
-                                                        strMyValue += Convert.ToString((RecBufData[BT_0x80 + 3] & 15));
-                                                        strMyValue += Convert.ToString(((RecBufData[BT_0x80 + 4] >> 4) & 15));
-                                                        strMyValue += Convert.ToString((RecBufData[BT_0x80 + 4] & 15));
+                                                        strMyValue = Convert.ToString(((RecBufData[btI + 3] >> 4) & 3));
+                                                        strMyValue += Convert.ToString((RecBufData[btI + 3] & 15));
+                                                        strMyValue += Convert.ToString(((RecBufData[btI + 4] >> 4) & 15));
+                                                        strMyValue += Convert.ToString((RecBufData[btI + 4] & 15));
                                                         if (strMyValue != "0000" && strMyValue != "3151515")
                                                         {
                                                             listBoxOBDErrors.Items.Add("P" + strMyValue);
@@ -2633,7 +2628,7 @@ namespace BRIREREN
 
                             break;
                         default:
-                            rrr = 0;
+                            Rx_State = 0;
                             break;
                     }
                 }

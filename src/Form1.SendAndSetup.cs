@@ -727,7 +727,7 @@ namespace BRIREREN
         #region RIEL_COMBUSTIBLE
         private void comboBoxRailN_TextBoxChanged(object sender)
         {
-            byte[] testR;
+            byte[] StartPulseArr;
             if (!FL_DontSend_Rail) 
             {
             Cmd09[1] = 2;
@@ -737,8 +737,8 @@ namespace BRIREREN
             Cmd09[1] = 18; Cmd09[2] = 31;
             // Start pulse default per rail, indexed by CBRa_SI 0 to 6. It is applied only when the
             // change is sent, not on a suppressed change from code.
-            testR = new byte[] { 74, 63, 59, 49, 59, 59, 59 };
-            trackBarStartPulseN.Value = testR[CBRa_SI];
+            StartPulseArr = new byte[] { 74, 63, 59, 49, 59, 59, 59 };
+            trackBarStartPulseN.Value = StartPulseArr[CBRa_SI];
             }
             FL_DontSend_Rail = false;
             // LowRange per rail, in the same 0 to 6 order. It is set on every change, unlike the

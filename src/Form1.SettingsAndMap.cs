@@ -223,10 +223,10 @@ namespace BRIREREN {
 			comboBoxSensorLevelN.CloseDropDown();
 		}
 		private void ButtonDefault_ClickButtonArea(object Sender, System.Windows.Forms.MouseEventArgs e) {
-			DialogResult intResponse;
+			DialogResult response;
 			// Factory reset runs only after the user confirms with Yes.
-			intResponse = MessageBox.Show(Languages[(int) SelLang, 41], Languages[(int) SelLang, 9], System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Exclamation, System.Windows.Forms.MessageBoxDefaultButton.Button1, System.Windows.Forms.MessageBoxOptions.DefaultDesktopOnly, false);
-			if (intResponse == System.Windows.Forms.DialogResult.Yes) {
+			response = MessageBox.Show(Languages[(int) SelLang, 41], Languages[(int) SelLang, 9], System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Exclamation, System.Windows.Forms.MessageBoxDefaultButton.Button1, System.Windows.Forms.MessageBoxOptions.DefaultDesktopOnly, false);
+			if (response == System.Windows.Forms.DialogResult.Yes) {
 				// Sets all 16 correction coefficients to 51 for the driving mode in byte 3 and
 				// sends them.
 				Cmd09[3] = 1;
@@ -712,9 +712,9 @@ namespace BRIREREN {
 		}
 		private void buttonCalibrate_Click(object sender, System.EventArgs e) {
 			decimal temp;
-			// Derives a calibration byte from MultiplierB. Below 1 the method returns without
+			// Derives a calibration byte from BatteryByte. Below 1 the method returns without
 			// sending anything. Above 254 it also sends nothing, so the value always fits a byte.
-			float fl = ((2774 * MultiplierB - 562275) / (MultiplierB * 2));
+			float fl = ((2774 * BatteryByte - 562275) / (BatteryByte * 2));
 			if (fl <= 254) {
 				if (fl < 1) {
 					return;

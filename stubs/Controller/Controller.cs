@@ -2,8 +2,7 @@
 // testing BRIREREN without the device): the commands it answers, its settings memory, the OBD
 // requests and the bootloader. The live values come from Simulation.cs.
 //
-// Host frames whose payload the program's code never fills are taken as these byte arrays
-// (code, L, payload); the program declares them to match:
+// The program's fixed host frames (code, L, payload) and the replies to them:
 //   Cmd03    = { 0x03, 0 }                 -> 0x80 [temperature table (1 = first), SW]
 //   Cmd04    = { 0x04, 0 }                 -> 0x81 [evaporator byte, switch temperature byte]
 //   Cmd06    = { 0x06, 0 }                 -> 0x84 live data streaming on (every 100 ms)
@@ -60,10 +59,10 @@ namespace ControllerStandIn
             AddrIgnGas = 89, AddrRpmGtoPIdle = 90, AddrSlDelay = 92, AddrCable = 93, AddrService = 94;
 
         /// <summary>A single setting: host code, address, byte count, read marker, reply code.</summary>
-        struct Single
+        struct SettingCommand
         {
             public byte Code, Addr, Count, Marker, Reply;
-            public Single(byte code, int addr, int count, int marker, byte reply)
+            public SettingCommand(byte code, int addr, int count, int marker, byte reply)
             {
                 Code = code; Addr = (byte)addr; Count = (byte)count; Marker = (byte)marker; Reply = reply;
             }
@@ -71,30 +70,30 @@ namespace ControllerStandIn
 
         // Reply = command + 0x75 (Cmd10 -> 0x86). A [2] equal to the marker reads instead of writing;
         // for the two-byte RPM periods a [2] of 0 reads ((0,0) and the program's (0,1) marker).
-        static readonly Single[] Singles =
+        static readonly SettingCommand[] SettingCommands =
         {
-            new Single(0x10, AddrTempSensor, 1, 0x00, 0x86),
-            new Single(0x17, AddrPph, 1, 0xFF, 0x8C),
-            new Single(0x1B, AddrUseMap, 1, 0x00, 0x90),
-            new Single(0x1C, AddrFg, 1, 0x00, 0x91),
-            new Single(0x1D, AddrRpmGtoP, 2, 0x00, 0x92),
-            new Single(0x1E, AddrTogether, 1, 0x00, 0x93),
-            new Single(0x20, AddrSecPph, 1, 0xFF, 0x95),
-            new Single(0x21, AddrMilSecPph, 1, 0xFF, 0x96),
-            new Single(0x22, AddrLevel, 5, 0x00, 0x97),
-            new Single(0x23, AddrPressSensor, 1, 0x00, 0x98),
-            new Single(0x24, AddrRpmPtoG, 2, 0x00, 0x99),
-            new Single(0x25, AddrTimeCyl, 1, 0x00, 0x9A),
-            new Single(0x26, AddrStartPulse, 1, 0x00, 0x9B),
-            new Single(0x27, AddrBatteryTrim, 1, 0x00, 0x9C),
-            new Single(0x28, AddrOverlap, 1, 0xFF, 0x9D),
-            new Single(0x29, AddrPwm, 1, 0x00, 0x9E),
-            new Single(0x2D, AddrOpenGi, 1, 0x00, 0xA2),
-            new Single(0x2E, AddrMinGasTime, 1, 0xFF, 0xA3),
-            new Single(0x2F, AddrIgnGas, 1, 0xFF, 0xA4),
-            new Single(0x30, AddrRpmGtoPIdle, 2, 0x00, 0xA5),
-            new Single(0x31, AddrSlDelay, 1, 0x00, 0xA6),
-            new Single(0x32, AddrCable, 1, 0x00, 0xA7),
+            new SettingCommand(0x10, AddrTempSensor, 1, 0x00, 0x86),
+            new SettingCommand(0x17, AddrPph, 1, 0xFF, 0x8C),
+            new SettingCommand(0x1B, AddrUseMap, 1, 0x00, 0x90),
+            new SettingCommand(0x1C, AddrFg, 1, 0x00, 0x91),
+            new SettingCommand(0x1D, AddrRpmGtoP, 2, 0x00, 0x92),
+            new SettingCommand(0x1E, AddrTogether, 1, 0x00, 0x93),
+            new SettingCommand(0x20, AddrSecPph, 1, 0xFF, 0x95),
+            new SettingCommand(0x21, AddrMilSecPph, 1, 0xFF, 0x96),
+            new SettingCommand(0x22, AddrLevel, 5, 0x00, 0x97),
+            new SettingCommand(0x23, AddrPressSensor, 1, 0x00, 0x98),
+            new SettingCommand(0x24, AddrRpmPtoG, 2, 0x00, 0x99),
+            new SettingCommand(0x25, AddrTimeCyl, 1, 0x00, 0x9A),
+            new SettingCommand(0x26, AddrStartPulse, 1, 0x00, 0x9B),
+            new SettingCommand(0x27, AddrBatteryTrim, 1, 0x00, 0x9C),
+            new SettingCommand(0x28, AddrOverlap, 1, 0xFF, 0x9D),
+            new SettingCommand(0x29, AddrPwm, 1, 0x00, 0x9E),
+            new SettingCommand(0x2D, AddrOpenGi, 1, 0x00, 0xA2),
+            new SettingCommand(0x2E, AddrMinGasTime, 1, 0xFF, 0xA3),
+            new SettingCommand(0x2F, AddrIgnGas, 1, 0xFF, 0xA4),
+            new SettingCommand(0x30, AddrRpmGtoPIdle, 2, 0x00, 0xA5),
+            new SettingCommand(0x31, AddrSlDelay, 1, 0x00, 0xA6),
+            new SettingCommand(0x32, AddrCable, 1, 0x00, 0xA7),
         };
 
         static readonly byte[] Cmd73Raw = { 0xAA, 0x55, 0x00, 0x23, 0x06, 0x00, 0x0F, 0x55, 0xAA, 0x00, 0x55, 0xAA, 0x73, 0x65, 0x29 };
@@ -393,7 +392,7 @@ namespace ControllerStandIn
                     BootCommand(code, p, n);
                     break;
                 default:
-                    foreach (Single s in Singles)
+                    foreach (SettingCommand s in SettingCommands)
                     {
                         if (s.Code == code)
                         {
@@ -406,7 +405,7 @@ namespace ControllerStandIn
             }
         }
 
-        void SingleSetting(Single s, byte[] p, int n)
+        void SingleSetting(SettingCommand s, byte[] p, int n)
         {
             bool read = n == 0 || p[0] == s.Marker;
             if (!read)

@@ -223,7 +223,7 @@ namespace ControllerStandIn
             // program's auto-tuning reads off the petrol time.
             double basePetrol = (0.9 + 0.062 * mapKpa) * (1 + 0.5 * Clamp((50 - coolant) / 65, 0, 1));
             int column = (int)Clamp((int)(basePetrol * trim / ByteMs) / 16 - 1, 0, 15);
-            int rpmColumn = (int)Clamp((int)(rpm / 500), 0, 11);   // MAP column, as the program's grid ball (RPM/500)
+            int rpmColumn = (int)Clamp(rpm / 500, 0, 11);   // MAP column, as the program's grid ball (RPM/500)
             byte k = mem[AddrUseMap] == 2 ? map[column, rpmColumn] : mem[AddrCoef + column];
             double kUsed = Coefficient(k);
             double kTrue = 1.30 + 0.012 * column;   // the gas/petrol ratio this car's injectors need

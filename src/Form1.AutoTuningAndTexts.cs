@@ -94,7 +94,7 @@ namespace BRIREREN
                         BrMinPetrolTime++;
                         if (BrMinPetrolTime == 60)
                         {
-                            MinPetrolTime = (float)(SumMinPetrolTime / 60.0f);
+                            MinPetrolTime = SumMinPetrolTime / 60.0f;
                             labelKoef2.Text = Languages[SelLang, 142];
                             this.MaxPetrolTime = 0;
                             buttonATNextN.Visible = true;
@@ -632,7 +632,7 @@ namespace BRIREREN
             // The byte decreases as temperature rises, so interpolation runs from the upper
             // temperature bound. Example: bytes 200 and 180 at 20 and 30 degrees, TTemp 25: 180 +
             // (20 / 10) * 5 = 190.
-            return (byte)(MinbTemp + (float)((float)(MaxbTemp - MinbTemp) / (float)(MaxtTemp - MintTemp)) * (MaxtTemp - TTemp));
+            return (byte)(MinbTemp + (float)(MaxbTemp - MinbTemp) / (float)(MaxtTemp - MintTemp) * (MaxtTemp - TTemp));
         }
         /// <summary>
         /// Reverse of SetTByte. abTemp must be descending and matches atTemp entry for entry. Also
@@ -662,7 +662,7 @@ namespace BRIREREN
             MaxtTemp = atTemp[i];
             // Example: bytes 200 and 180 at 20 and 30 degrees, Tempr 190: 30 - (10 / 20) * 10 =
             // 25.
-            TempTemp = Math.Round(MaxtTemp - (float)((float)(Tempr - MinbTemp) / (float)(MaxbTemp - MinbTemp)) * (MaxtTemp - MintTemp));
+            TempTemp = Math.Round(MaxtTemp - (float)(Tempr - MinbTemp) / (float)(MaxbTemp - MinbTemp) * (MaxtTemp - MintTemp));
             // Results outside -29..125 are shown as "-". Otherwise the text is cut to four
             // characters and the degree sign is added.
             if (TempTemp < -29 || TempTemp > 125)

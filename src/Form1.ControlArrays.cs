@@ -19,8 +19,8 @@ namespace BRIREREN
             byte ij = (byte)((CButton)sender).Tag.GetHashCode();
             // XOR against the last known cylinder state flips only the clicked cylinder's bit. The
             // other state byte is sent unchanged, so one click changes exactly one cylinder.
-            Cmd0F[2] = (byte)(ST1Cyl_Old ^ (1 << (int)ij));
-            Cmd0F[3] = (byte)(ST2Cyl_Old);
+            Cmd0F[2] = (byte)(ST1Cyl_Old ^ (1 << ij));
+            Cmd0F[3] = ST2Cyl_Old;
             TX_ISR(Cmd0F);
             return;
         }
@@ -32,7 +32,7 @@ namespace BRIREREN
             // The index is used directly as the shift amount. An index of 8 or more shifts past
             // the low byte, and the cast to byte drops that bit.
             Cmd0F[2] = (byte)(ST1Cyl_Old ^ (1 << ij));
-            Cmd0F[3] = (byte)(ST2Cyl_Old);
+            Cmd0F[3] = ST2Cyl_Old;
 
             TX_ISR(Cmd0F);
             return;

@@ -357,15 +357,15 @@ namespace BRIREREN
 
             if (numericUpDownArr[0].Value < numericUpDownArr[4].Value)
             {
-                numericUpDownArr[1].Value = numericUpDownArr[0].Value - 1 * tmp * (decimal)1.3;
-                numericUpDownArr[2].Value = numericUpDownArr[0].Value - 2 * tmp * (decimal)1.3;
-                numericUpDownArr[3].Value = numericUpDownArr[0].Value - 3 * tmp * (decimal)1.15;
+                numericUpDownArr[1].Value = numericUpDownArr[0].Value - 1 * tmp * 1.3m;
+                numericUpDownArr[2].Value = numericUpDownArr[0].Value - 2 * tmp * 1.3m;
+                numericUpDownArr[3].Value = numericUpDownArr[0].Value - 3 * tmp * 1.15m;
             }
             else
             {
-                numericUpDownArr[1].Value = numericUpDownArr[0].Value - 1 * tmp * (decimal)1.15;
-                numericUpDownArr[2].Value = numericUpDownArr[0].Value - 2 * tmp * (decimal)1.2;
-                numericUpDownArr[3].Value = numericUpDownArr[0].Value - 3 * tmp * (decimal)1.15;
+                numericUpDownArr[1].Value = numericUpDownArr[0].Value - 1 * tmp * 1.15m;
+                numericUpDownArr[2].Value = numericUpDownArr[0].Value - 2 * tmp * 1.2m;
+                numericUpDownArr[3].Value = numericUpDownArr[0].Value - 3 * tmp * 1.15m;
             }
         }
 
@@ -378,13 +378,13 @@ namespace BRIREREN
 
             if (numericUpDownArr[4].Value < numericUpDownArr[8].Value)
             {
-                numericUpDownArr[5].Value = numericUpDownArr[4].Value - 1 * tmp * (decimal)1;
+                numericUpDownArr[5].Value = numericUpDownArr[4].Value - 1 * tmp * 1;
                 numericUpDownArr[6].Value = numericUpDownArr[4].Value - 2 * tmp * (decimal)0.9;
                 numericUpDownArr[7].Value = numericUpDownArr[4].Value - 3 * tmp * 1;
             }
             else
             {
-                numericUpDownArr[5].Value = numericUpDownArr[4].Value - 1 * tmp * (decimal)1;
+                numericUpDownArr[5].Value = numericUpDownArr[4].Value - 1 * tmp * 1;
                 numericUpDownArr[6].Value = numericUpDownArr[4].Value - 2 * tmp * (decimal)0.9;
                 numericUpDownArr[7].Value = numericUpDownArr[4].Value - 3 * tmp * 1;
             }
@@ -399,13 +399,13 @@ namespace BRIREREN
 
             if (numericUpDownArr[8].Value < numericUpDownArr[12].Value)
             {
-                numericUpDownArr[9].Value = numericUpDownArr[8].Value - 1 * tmp * (decimal)1;
+                numericUpDownArr[9].Value = numericUpDownArr[8].Value - 1 * tmp * 1;
                 numericUpDownArr[10].Value = numericUpDownArr[8].Value - 2 * tmp * (decimal)0.9;
                 numericUpDownArr[11].Value = numericUpDownArr[8].Value - 3 * tmp * 1;
             }
             else
             {
-                numericUpDownArr[9].Value = numericUpDownArr[8].Value - 1 * tmp * (decimal)1;
+                numericUpDownArr[9].Value = numericUpDownArr[8].Value - 1 * tmp * 1;
                 numericUpDownArr[10].Value = numericUpDownArr[8].Value - 2 * tmp * (decimal)0.9;
                 numericUpDownArr[11].Value = numericUpDownArr[8].Value - 3 * tmp * 1;
             }
@@ -421,13 +421,13 @@ namespace BRIREREN
 
             if (numericUpDownArr[15].Value < numericUpDownArr[12].Value)
             {
-                numericUpDownArr[14].Value = numericUpDownArr[15].Value - 1 * tmp * (decimal)1.3;
-                numericUpDownArr[13].Value = numericUpDownArr[15].Value - 2 * tmp * (decimal)1.2;
+                numericUpDownArr[14].Value = numericUpDownArr[15].Value - 1 * tmp * 1.3m;
+                numericUpDownArr[13].Value = numericUpDownArr[15].Value - 2 * tmp * 1.2m;
             }
             else
             {
-                numericUpDownArr[14].Value = numericUpDownArr[15].Value - 1 * tmp * (decimal)1.1;
-                numericUpDownArr[13].Value = numericUpDownArr[15].Value - 2 * tmp * (decimal)1.05;
+                numericUpDownArr[14].Value = numericUpDownArr[15].Value - 1 * tmp * 1.1m;
+                numericUpDownArr[13].Value = numericUpDownArr[15].Value - 2 * tmp * 1.05m;
             }
         }
 

@@ -934,7 +934,7 @@ namespace BRIREREN
 
                                             // The top two bits of byte 18 drive the gas and petrol
                                             // level lamps. Value 3 blinks the gas lamp.
-                                            btv = (byte)(((byte)RecBufData[18]) >> 6);
+                                            btv = (byte)(RecBufData[18] >> 6);
                                             switch (btv)
                                             {
                                                 case 0:
@@ -1275,7 +1275,7 @@ namespace BRIREREN
 
 
                                                 akoefWork[i] = RecBufData[i + 1];
-                                                numericUpDownArr[i].Value = (decimal)(float)HextoOne(akoefWork[i]);
+                                                numericUpDownArr[i].Value = (decimal)HextoOne(akoefWork[i]);
                                                 if (i == 0)
                                                 {
                                                     // The scrollbar is inverted so that larger
@@ -1459,7 +1459,7 @@ namespace BRIREREN
                                         {
                                             RecBufData[0] = 0;
                                         }
-                                        numericUpDownPPH.Value = (decimal)RecBufData[0];
+                                        numericUpDownPPH.Value = RecBufData[0];
                                         FL_DonotSend_NUDPPH = false;
                                         break;
                                     // One table column per reply, 16 rows, with column index in
@@ -1674,7 +1674,7 @@ namespace BRIREREN
                                         }
                                         // This is stored in steps of 10 and capped at 200, so the
                                         // slider runs 0..20.
-                                        trackBarSecPPHN.Value = (int)(RecBufData[0] / 10);
+                                        trackBarSecPPHN.Value = RecBufData[0] / 10;
                                         if (trackBarSecPPHN.Value == trackBarSecPPHN.MinValue)
                                         {
                                             GlabelSecPPH.Text = Languages[SelLang, 95];
@@ -1703,13 +1703,13 @@ namespace BRIREREN
 
                                         FL_SLSet = false;
 
-                                        trackBarReserveN.Value = (int)RecBufData[1];//r
+                                        trackBarReserveN.Value = RecBufData[1];//r
                                         Cmd22[3] = RecBufData[1];
-                                        trackBarOneFourN.Value = (int)RecBufData[2];//1.4
+                                        trackBarOneFourN.Value = RecBufData[2];//1.4
                                         Cmd22[4] = RecBufData[2];
-                                        trackBarTwoFourN.Value = (int)RecBufData[3];//2.4
+                                        trackBarTwoFourN.Value = RecBufData[3];//2.4
                                         Cmd22[5] = RecBufData[3];
-                                        trackBarThreeFourN.Value = (int)RecBufData[4];//3.4
+                                        trackBarThreeFourN.Value = RecBufData[4];//3.4
                                         Cmd22[6] = RecBufData[4];
 
                                         if (RecBufData[0] >= 1 && RecBufData[0] <= 5)
@@ -1866,7 +1866,7 @@ namespace BRIREREN
                                         {
                                             RecBufData[0] = 21;
                                         }
-                                        trackBarTimeCylN.Value = (int)((RecBufData[0]));
+                                        trackBarTimeCylN.Value = RecBufData[0];
                                         Timer_TimeCyl = 0;
                                         break;
                                     case 0x9B:
@@ -1879,7 +1879,7 @@ namespace BRIREREN
                                         {
                                             RecBufData[0] = 39;
                                         }
-                                        trackBarStartPulseN.Value = (int)(RecBufData[0]);
+                                        trackBarStartPulseN.Value = RecBufData[0];
                                         Timer_StartPulse = 0;
                                         break;
                                     case 0x9C:
@@ -1890,7 +1890,7 @@ namespace BRIREREN
                                         // Battery voltage scale per count. It is about 0.0627 V at
                                         // a trim of 127 and rises by about 0.00005 for each step
                                         // below 127. 0xFF means no trim and is treated as 127.
-                                        Multiplier = 0.0627450980392156862745098039m + 0.0000497976968565203859321506m * (127m - (decimal)RecBufData[0]);
+                                        Multiplier = 0.0627450980392156862745098039m + 0.0000497976968565203859321506m * (127m - RecBufData[0]);
                                         break;
                                     case 0x9D:
                                         groupBoxOverlap.Visible = true;
@@ -1898,7 +1898,7 @@ namespace BRIREREN
                                         {
                                             RecBufData[0] = 250;
                                         }
-                                        trackBarOverlapN.Value = (int)(RecBufData[0]);
+                                        trackBarOverlapN.Value = RecBufData[0];
                                         Timer_Overlap = 0;
                                         break;
                                     case 0x9E:
@@ -1911,7 +1911,7 @@ namespace BRIREREN
                                         {
                                             RecBufData[0] = 3;
                                         }
-                                        trackBarPWMN.Value = (int)(RecBufData[0]);
+                                        trackBarPWMN.Value = RecBufData[0];
                                         Timer_PWM = 0;
                                         break;
                                     case 0x9F:
@@ -1968,9 +1968,9 @@ namespace BRIREREN
                                         }
                                         else
                                         {
-                                            GlabelHtoS.Text = Convert.ToString(Convert.ToString(trackBarHtoSN.Value) + " Hour");
+                                            GlabelHtoS.Text = Convert.ToString(trackBarHtoSN.Value) + " Hour";
                                         }
-                                        trackBarSelfCleaningN.Value = (int)(RecBufData[3]);
+                                        trackBarSelfCleaningN.Value = RecBufData[3];
 
                                         if (trackBarSelfCleaningN.Value == trackBarSelfCleaningN.MinValue)
                                         {
@@ -1978,7 +1978,7 @@ namespace BRIREREN
                                         }
                                         else
                                         {
-                                            GlabelSelfCleaning.Text = Convert.ToString(Convert.ToString(trackBarSelfCleaningN.Value) + " Min.");
+                                            GlabelSelfCleaning.Text = Convert.ToString(trackBarSelfCleaningN.Value) + " Min.";
                                         }
                                         Timer_HtoS = 0;
 
@@ -2015,7 +2015,7 @@ namespace BRIREREN
                                         {
                                             RecBufData[0] = 0;
                                         }
-                                        trackBarMinGASTimeN.Value = (int)RecBufData[0];
+                                        trackBarMinGASTimeN.Value = RecBufData[0];
                                         strMyValue = Convert.ToString(trackBarMinGASTimeN.Value * 0.0512);
                                         len = strMyValue.Length;
                                         if (len > 4)
@@ -2495,7 +2495,7 @@ namespace BRIREREN
                                                 btPos = 2;
                                                 for (btI = 0; btI < 10; btI++)//параметры
                                                 {
-                                                    if ((OBD_AV_SET_Mask & (ushort)(1 << btI)) != 0)
+                                                    if ((OBD_AV_SET_Mask & (1 << btI)) != 0)
                                                     {
                                                         btJ = RecBufData[btPos];
                                                         ArrOBD_AV[btI] = 0;

@@ -225,7 +225,7 @@ namespace BRIREREN {
 		private void ButtonDefault_ClickButtonArea(object Sender, System.Windows.Forms.MouseEventArgs e) {
 			DialogResult response;
 			// Factory reset runs only after the user confirms with Yes.
-			response = MessageBox.Show(Languages[(int) SelLang, 41], Languages[(int) SelLang, 9], System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Exclamation, System.Windows.Forms.MessageBoxDefaultButton.Button1, System.Windows.Forms.MessageBoxOptions.DefaultDesktopOnly, false);
+			response = MessageBox.Show(Languages[SelLang, 41], Languages[SelLang, 9], System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Exclamation, System.Windows.Forms.MessageBoxDefaultButton.Button1, System.Windows.Forms.MessageBoxOptions.DefaultDesktopOnly, false);
 			if (response == System.Windows.Forms.DialogResult.Yes) {
 				// Sets all 16 correction coefficients to 51 for the driving mode in byte 3 and
 				// sends them.
@@ -288,7 +288,7 @@ namespace BRIREREN {
 				// after that.
 				for (int x = 0; x <= 15; x++) {
 					for (int y = 0; y <= 11; y++) {
-						this.MAPTable[x, y] = (byte) 51;
+						this.MAPTable[x, y] = 51;
 					}
 				}
 				FL_Set_Def = true;
@@ -424,7 +424,7 @@ namespace BRIREREN {
 							for (int x = 0; x <= (i - 1); x++) {
 								// Mode 0 sets every selected cell to an absolute value entered as
 								// a percentage.
-								this.MAPTable[dataGridView1.SelectedCells[x].RowIndex, dataGridView1.SelectedCells[x].ColumnIndex] = (byte) OnetoHex((decimal) mt.returnV / 100);
+								this.MAPTable[dataGridView1.SelectedCells[x].RowIndex, dataGridView1.SelectedCells[x].ColumnIndex] = OnetoHex((decimal) mt.returnV / 100);
 							}
 							break;
 						case 1:
@@ -440,7 +440,7 @@ namespace BRIREREN {
 								if (fl > 2.5f) {
 									fl = 2.5f;
 								}
-								this.MAPTable[dataGridView1.SelectedCells[x].RowIndex, dataGridView1.SelectedCells[x].ColumnIndex] = (byte) OnetoHex((decimal) fl);
+								this.MAPTable[dataGridView1.SelectedCells[x].RowIndex, dataGridView1.SelectedCells[x].ColumnIndex] = OnetoHex((decimal) fl);
 							}
 							break;
 						case 2:
@@ -453,14 +453,14 @@ namespace BRIREREN {
 								if (fl > 2.5f) {
 									fl = 2.5f;
 								}
-								this.MAPTable[dataGridView1.SelectedCells[x].RowIndex, dataGridView1.SelectedCells[x].ColumnIndex] = (byte) OnetoHex((decimal) fl);
+								this.MAPTable[dataGridView1.SelectedCells[x].RowIndex, dataGridView1.SelectedCells[x].ColumnIndex] = OnetoHex((decimal) fl);
 							}
 							break;
 					}
 					FillMyGrid();
 					// The column at MinSelColumn is sent first; each acknowledgement (0x8E) sends the
 					// next one, up to MaxSelColumn.
-					Cmd19[2] = (byte) MinSelColumn;
+					Cmd19[2] = MinSelColumn;
 					for (int x = 0; x <= 15; x++) {
 						Cmd19[x + 3] = this.MAPTable[x, MinSelColumn];
 					}
@@ -515,12 +515,12 @@ namespace BRIREREN {
 				labelMaxPetrolTime.Visible = false;
 				// Hand tuning starts from the current petrol coefficient, switches to petrol and
 				// turns map use off on the controller.
-				trackBarKoefN.Value = (int) (akoefWork[Benzin_CK]);
+				trackBarKoefN.Value = akoefWork[Benzin_CK];
 				Timer_Koef = 0;
 				SwitchtoPetrol();
 				Cmd1B[2] = 1;
 				TX_ISR(Cmd1B);
-				labelKoef2.Text = Languages[(int) SelLang, 93];
+				labelKoef2.Text = Languages[SelLang, 93];
 				labelOldPetrol.Text = "-";
 				labelNewPetrol.Text = "-";
 			}
@@ -537,7 +537,7 @@ namespace BRIREREN {
 				numericUpDownMaxPT.Visible = false;
 				buttonSave2N.Visible = true;
 				buttonSAutoTuningN.Visible = true;
-				labelKoef2.Text = Languages[(int) SelLang, 52];
+				labelKoef2.Text = Languages[SelLang, 52];
 			}
 		}
 		private void trackBarKoefN_ValueChanged(object sender, System.EventArgs e) {
@@ -556,11 +556,11 @@ namespace BRIREREN {
 			// Saving needs a cylinder count and a power selection; without them it reports an
 			// error and sends nothing.
 			if (BrCyl == 0) {
-				Fail(Languages[(int) SelLang, 47]);
+				Fail(Languages[SelLang, 47]);
 				return;
 			}
 			if (!FL_PowerSelect) {
-				Fail(Languages[(int) SelLang, 48]);
+				Fail(Languages[SelLang, 48]);
 				return;
 			}
 			MinPetrolTime = (float) numericUpDownMinPT.Value;
@@ -576,7 +576,7 @@ namespace BRIREREN {
 		private void trackBarRPMGtoPN_ValueChanged(object sender, System.EventArgs e) {
 			int i = (trackBarRPMGtoPN.Value * 100);
 			if (trackBarRPMGtoPN.Value == trackBarRPMGtoPN.MaxValue) {
-				GlabelRPMGtoP.Text = Languages[(int) SelLang, 95];
+				GlabelRPMGtoP.Text = Languages[SelLang, 95];
 				Cmd1D[2] = 255;
 				Cmd1D[3] = 255;
 			}
@@ -594,7 +594,7 @@ namespace BRIREREN {
 		private void trackBarRPMGtoPIdleN_ValueChanged(object sender, System.EventArgs e) {
 			int i = (trackBarRPMGtoPIdleN.Value * 100);
 			if (trackBarRPMGtoPIdleN.Value == trackBarRPMGtoPIdleN.MaxValue) {
-				GlabelRPMGtoPIdle.Text = Languages[(int) SelLang, 95];
+				GlabelRPMGtoPIdle.Text = Languages[SelLang, 95];
 				// Cmd30 bytes of 0,0 mean this setting is not in use, and nothing is changed or
 				// sent then. Otherwise the conversion matches the gas to petrol speed above.
 				if (Cmd30[2] != 0 || Cmd30[3] != 0) {
@@ -616,7 +616,7 @@ namespace BRIREREN {
 		private void trackBarRPMPtoGN_ValueChanged(object sender, System.EventArgs e) {
 			int i = (trackBarRPMPtoGN.Value * 100);
 			if (trackBarRPMPtoGN.Value == trackBarRPMPtoGN.MaxValue) {
-				GlabelRPMPtoG.Text = Languages[(int) SelLang, 95];
+				GlabelRPMPtoG.Text = Languages[SelLang, 95];
 				Cmd24[2] = 255;
 				Cmd24[3] = 255;
 			}
@@ -658,7 +658,7 @@ namespace BRIREREN {
 		private void trackBarSecPPHN_ValueChanged(object sender, System.EventArgs e) {
 			GlabelSecPPH.Text = System.Convert.ToString(trackBarSecPPHN.Value) + " sec";
 			if (trackBarSecPPHN.Value == trackBarSecPPHN.MinValue) {
-				GlabelSecPPH.Text = Languages[(int) SelLang, 95];
+				GlabelSecPPH.Text = Languages[SelLang, 95];
 			}
 			// The sent value is the number of seconds times ten, so the bar must stay at or below
 			// 25 to fit a byte. The minimum bar position shows as "off".
@@ -679,14 +679,14 @@ namespace BRIREREN {
 			}
 			GlabelMilSecPPH.Text = s.Substring(0, len) + " ms";
 			if (trackBarMilSecPPHN.Value == trackBarMilSecPPHN.MinValue) {
-				GlabelMilSecPPH.Text = Languages[(int) SelLang, 95];
+				GlabelMilSecPPH.Text = Languages[SelLang, 95];
 			}
 			Cmd21[2] = (byte) trackBarMilSecPPHN.Value;
 			Timer_MilSecPPH = 10;
 		}
 		private void trackBarTimeCylN_ValueChanged(object sender, System.EventArgs e) {
 			if (trackBarTimeCylN.Value == trackBarTimeCylN.MaxValue) {
-				GlabelTimeCyl.Text = Languages[(int) SelLang, 95];
+				GlabelTimeCyl.Text = Languages[SelLang, 95];
 				Cmd25[2] = 255;
 			}
 			else {
@@ -722,7 +722,7 @@ namespace BRIREREN {
 				Cmd27[2] = (byte) fl;
 				// Multiplier is rebuilt as a straight line in the calibration byte, with 127 as
 				// the zero point of the offset term.
-				temp = (decimal) (127 - Cmd27[2]);
+				temp = 127 - Cmd27[2];
 				temp = temp * 0.0000497976968565203859321506M;
 				temp = temp + 0.0627450980392156862745098039M;
 				Multiplier = temp;

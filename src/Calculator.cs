@@ -33,7 +33,7 @@ namespace BRIREREN
 
             Byte[] HPArr = { 60, 80, 120, 180, 220 };
 
-            // A stored index reads the table; index 0 is its first entry, 60 HP. Below zero falls back to 100 HP.
+            // A stored power choice gives its HP from the table; with none stored the slider starts at 100 HP.
             if (Form1.CBP_SI >= 0)
             { trackBarPowerCalcN.Value = HPArr[Form1.CBP_SI]; }
             else

@@ -105,8 +105,8 @@ namespace BRIREREN
                     break;
                 case 3:
                     {
-                        // Keeps the highest petrol time seen. Nothing in this method leaves step
-                        // 3; something outside it must advance Alg_Step.
+                        // Keeps the highest petrol time seen. The Next button
+                        // (buttonATNextN_ClickButtonArea) leaves step 3.
                         if (MaxPetrolTime < PetrolTime)
                         {
                             MaxPetrolTime = PetrolTime;
@@ -248,8 +248,8 @@ namespace BRIREREN
                             if (BenzinT_Old > InjBenzin - 1 && BenzinT_Old < InjBenzin + 1)
                             {
                                 // Step 0 has no case, so later calls only refresh Benzin_CK and
-                                // BenzinT_Old. FL_DontSend_MAP is set around the selection change,
-                                // which suggests the handler sends nothing while it is true.
+                                // BenzinT_Old. FL_DontSend_MAP keeps EvHandChLB3 from building the
+                                // MAP table; it is built once below.
                                 Alg_Step = 0;
                                 FL_DontSend_MAP = true;
                                 checkedListBox3.SelectedIndex = 1;

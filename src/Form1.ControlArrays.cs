@@ -14,8 +14,7 @@ namespace BRIREREN
     {
         public void roundButtonArr_ClickButtonArea(object sender, EventArgs e)
         {
-            // The button index comes from its Tag. A boxed int's GetHashCode returns the int
-            // itself, so each Tag must hold a small integer.
+            // The button's Tag holds the injector's bit number.
             byte ij = (byte)((CButton)sender).Tag.GetHashCode();
             // XOR against the last known cylinder state flips only the clicked cylinder's bit. The
             // other state byte is sent unchanged, so one click changes exactly one cylinder.
@@ -28,9 +27,6 @@ namespace BRIREREN
         public void roundButtonArr2_ClickButtonArea(object sender, EventArgs e)
         {
             byte ij = (byte)((CButton)sender).Tag.GetHashCode();
-
-            // The index is used directly as the shift amount. An index of 8 or more shifts past
-            // the low byte, and the cast to byte drops that bit.
             Cmd0F[2] = (byte)(ST1Cyl_Old ^ (1 << ij));
             Cmd0F[3] = ST2Cyl_Old;
 

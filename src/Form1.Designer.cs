@@ -4180,7 +4180,7 @@ namespace BRIREREN
 
                     Write_AD(sw);
 
-                    sw.Flush(); // " Writes any buffered data to the underlying stream.
+                    sw.Flush();
                     sw.Close();
                 }
             }
@@ -4226,7 +4226,7 @@ namespace BRIREREN
                     
 
 
-                    sw.Flush(); // " Writes any buffered data to the underlying stream.
+                    sw.Flush();
                     sw.Close();
                 }
             }

@@ -424,8 +424,8 @@ namespace BRIREREN
             trackBarTwoFourN.Value = nSensorLevel[3];
             trackBarThreeFourN.Value = nSensorLevel[4];
 
-            // Resetting each Timer_ field to 0 right after setting its control appears to cancel a
-            // pending delayed send for that value.
+            // Resetting each Timer_ field to 0 right after setting its control cancels the delayed
+            // send that the control's change started.
             Timer_SensorLevel = 0;
 
             trackBarRPMGtoPN.Value = RPM_GtoP;
@@ -886,8 +886,7 @@ namespace BRIREREN
             float minT = MinPetrolTime * CalcK;
             float maxT = MaxPetrolTime * HextoOne(akoefWork[MaxKoefIdx]);
 
-            // HighRange is halved in place, so each call with RPM2 on and FG off halves it again
-            // unless other code resets it.
+            // HighRange is halved in place, so each call with RPM2 on and FG off halves it again.
             if ((checkBoxRPM2.CheckState == CheckState.Checked) && (checkBoxFG.CheckState == CheckState.Unchecked))
                 this.HighRange /= 2;
 

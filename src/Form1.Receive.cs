@@ -59,9 +59,7 @@ namespace BRIREREN
                 sp.Read(RecBuf, 0, intReadByte); //Читаем блок байт 
                 for (dtr = 0; dtr < intReadByte; dtr++)
                 {
-                    // WritePtr and ReadPtr only ever go up and are never masked here. RecBufWork
-                    // must therefore wrap them itself, for example as byte indices over a
-                    // 256-entry buffer, for the ring to stay in bounds.
+                    // WritePtr and ReadPtr are bytes, so they wrap at 256, the size of RecBufWork.
                     RecBufWork[WritePtr] = RecBuf[dtr];
                     WritePtr++;
                 }
@@ -150,9 +148,8 @@ namespace BRIREREN
                             Rx_DataPtr = 0;
                             break;
                         case 3: //читаем данные  Len байт
-                            // The payload is written from index 0 with no bound of its own, so
-                            // RecBufData must hold the largest length byte the controller sends,
-                            // up to 255.
+                            // The index is a byte and RecBufData holds 256, so any length byte
+                            // fits.
                             RecBufData[Rx_DataPtr] = dtReadRXBuffer;
                             CRCR += dtReadRXBuffer;
                             Rx_DataPtr++;
@@ -1349,8 +1346,8 @@ namespace BRIREREN
                                             Cmd0A[2] = 0x07;
                                             Cmd0A[3] = 0x07;
                                             TX_ISR(Cmd0A);
-                                            // Set before Cmd0A so that the next 0x85 reply is
-                                            // parsed as the settings block.
+                                            // Set before the reply to Cmd0A arrives, so that
+                                            // the next 0x85 reply is parsed as the settings block.
                                             FL_Read_Fuel = true;
                                             Cmd1B[2] = 0;
                                             TX_ISR(Cmd1B);

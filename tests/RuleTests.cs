@@ -6,7 +6,7 @@ using Xunit;
 
 namespace BRIREREN.Tests
 {
-    /// <summary>The rules the jobs rest on, on a link whose other end the test plays.</summary>
+    /// <summary>The framing, conversion, temperature and vehicle-file rules, mostly on a link whose other end the test plays.</summary>
     public class RuleTests
     {
         static byte[] Read(Rig rig, int count)

@@ -343,6 +343,7 @@ namespace BRIREREN
                 Press_Type = 0;
                 buttonPressTypeN.Text = Form1.Languages[SelLang, 178];
             }
+            PB1_Old = PB2_Old = PB3_Old = -1;
         }
 
         /// <summary>

@@ -915,6 +915,8 @@ namespace BRIREREN
                 PressureConst = 7;
             else
                 PressureConst = 3;
+            // Forgetting the live pressures' raw bytes redraws them with it at the next frame.
+            PB1_Old = PB2_Old = PB3_Old = -1;
             DispPressPr();
             // Clears the countdown DispPressPr just armed, so changing the sensor only redraws the
             // display and does not resend the switchover pressure.

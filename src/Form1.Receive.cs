@@ -2302,6 +2302,9 @@ namespace BRIREREN
                                     case 0xF4:
                                         FL_StartBoot = false;
                                         FL_Connected = false;
+                                        // Read again as after a lost link; the read that the
+                                        // bootloader left unanswered is dropped.
+                                        FL_ReadEE_Koef = false;
                                         break;
                                     //obd
                                     case 0xE0:

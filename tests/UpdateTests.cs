@@ -9,12 +9,12 @@ namespace BRIREREN.Tests
     public class UpdateTests
     {
         /// <summary>An image made by the stand-in's encoder, for its seed and the given device type.</summary>
-        static string Image(int type)
+        static string Image(int type, int size = 300)
         {
             string dir = Path.Combine(Path.GetTempPath(), "brireren-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             string plain = Path.Combine(dir, "plain.bin"), image = Path.Combine(dir, "firmware" + type + ".img");
-            var data = new byte[300];
+            var data = new byte[size];
             new Random(type).NextBytes(data);
             File.WriteAllBytes(plain, data);
             string exe = Path.Combine(Rig.Root, "stubs", "Controller", "bin", "Debug", "net48", "Controller.exe");
@@ -32,7 +32,8 @@ namespace BRIREREN.Tests
 
         /// <summary>
         /// Opening an image and pressing send writes it block by block, reads it back and
-        /// reports it verified; an image for another device, and a damaged one, are refused.
+        /// reports it verified, and the controller is read again; an image for another device,
+        /// and a damaged one, are refused.
         /// </summary>
         [Fact]
         public void ImageIsWrittenAndVerifiedAndWrongOrDamagedImagesAreRefused()
@@ -41,14 +42,22 @@ namespace BRIREREN.Tests
             {
                 UpdateForm up = rig.Get<UpdateForm>("up");
                 var label = (Label)Rig.Private(up, "labelUpdate", false);
-                Update(rig, Image(5));
+                // Long enough for the link to be taken as lost while the bootloader runs.
+                Update(rig, Image(5, 2048));
                 rig.Until(() => label.Text == Form1.Languages[1, 127], "the verified message");
-                Assert.Equal(5, rig.Frames("got 70").Count);
-                Assert.Equal(5, rig.Frames("got 71").Count);
-                Assert.Equal(4, ((ProgressBar)Rig.Private(up, "progressBarBoot", false)).Value);
+                Assert.Equal(33, rig.Frames("got 70").Count);
+                Assert.Equal(33, rig.Frames("got 71").Count);
+                Assert.Equal(32, ((ProgressBar)Rig.Private(up, "progressBarBoot", false)).Value);
 
                 rig.Until(() => !Form1.FL_StartBoot, "the bootloader left");
+                rig.Until(() =>
+                {
+                    var log = rig.Frames("");
+                    int left = log.FindIndex(line => line.Contains("bootloader left"));
+                    return left >= 0 && log.FindIndex(left, line => line.Contains("got 0A [11 1F]")) > left;
+                }, "the read after the update");
                 rig.Until(() => rig.Get<bool>("FL_Connected"), "the link back after the bootloader");
+                int reads = rig.Frames("got 0A [11 1F]").Count;
                 Update(rig, Image(7));
                 rig.Until(() => label.Text == Form1.Languages[1, 129], "the wrong device message");
                 Assert.False(Form1.FL_StartBoot);
@@ -57,7 +66,7 @@ namespace BRIREREN.Tests
                 byte[] data = File.ReadAllBytes(damaged);
                 data[10] ^= 0x01;
                 File.WriteAllBytes(damaged, data);
-                rig.Until(() => rig.Frames("got 0A [11 1F]").Count == 3 && rig.Get<bool>("FL_Connected"), "the link back again");
+                rig.Until(() => rig.Frames("got 0A [11 1F]").Count == reads + 1 && rig.Get<bool>("FL_Connected"), "the link back again");
                 Update(rig, damaged);
                 rig.Until(() => label.Text == Form1.Languages[1, 130], "the damaged file message");
             }

@@ -37,6 +37,13 @@ namespace BRIREREN
             {
                 modeI = 0;
             }
+            // The number the box shows: Mono's NumericUpDown does not take every typed edit of a
+            // reused box into Value, so the text is read, kept within Minimum and Maximum.
+            decimal shown;
+            if (decimal.TryParse(numericUpDownValue.Text, out shown))
+            {
+                numericUpDownValue.Value = Math.Max(numericUpDownValue.Minimum, Math.Min(numericUpDownValue.Maximum, shown));
+            }
             returnV = (int)numericUpDownValue.Value;
             returnB = true;
             DialogResult = DialogResult.OK;

@@ -10,7 +10,11 @@ namespace BRIREREN.Tests
             Rig.WhenShown("MapTuneForm", f =>
             {
                 ((RadioButton)f.Controls[mode]).Checked = true;
-                ((NumericUpDown)f.Controls["numericUpDownValue"]).Value = value;
+                // Typed as a user types it: the box's own text box takes the number.
+                foreach (Control box in f.Controls["numericUpDownValue"].Controls)
+                {
+                    if (box is TextBox) box.Text = value.ToString();
+                }
                 ((Button)f.Controls["buttonOK"]).PerformClick();
             });
             rig.Call("dataGridView1_KeyDown", rig.Get<DataGridView>("dataGridView1"), new KeyEventArgs(Keys.Return));
@@ -18,7 +22,8 @@ namespace BRIREREN.Tests
 
         /// <summary>
         /// Enter on selected cells edits them through the map-tune dialog, set, add or percent,
-        /// and each edited column goes to the controller.
+        /// each with the number typed in its reused box, and each edited column goes to the
+        /// controller.
         /// </summary>
         [Fact]
         public void SelectedCellsAreSetRaisedAndScaledAndTheColumnIsSent()
